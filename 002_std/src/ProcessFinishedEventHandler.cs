@@ -1,0 +1,1 @@
+delegate void ProcessFinishedEventHandler(object sender);

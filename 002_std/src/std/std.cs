@@ -1,0 +1,47 @@
+using System.Runtime.InteropServices;
+
+namespace std
+{
+    [StructLayout(LayoutKind.Sequential, Size = 28)]
+    unsafe struct AnsiString
+    {
+        public static void AssignFrom(AnsiString* target, AnsiString* source)
+        {
+            Module1.tl(target, source);
+        }
+        public static void Release(AnsiString* target)
+        {
+            Module1.tn(target);
+        }
+    }
+
+    unsafe struct CopyableRecord
+    {
+        public static void AssignRecord(CopyableRecord* target, CopyableRecord* source)
+        {
+            Module1.tr(target, source);
+        }
+    }
+
+    unsafe struct CopyableBlock
+    {
+        public static void AssignBlock(CopyableBlock* target, CopyableBlock* source)
+        {
+            Module1.tt(target, source);
+        }
+    }
+
+    unsafe struct CopyableHandle
+    {
+        public static void AssignHandle(CopyableHandle* target, CopyableHandle* source)
+        {
+        }
+    }
+
+    unsafe struct CopyableSlot
+    {
+        public static void AssignSlot(CopyableSlot* target, CopyableSlot* source)
+        {
+        }
+    }
+}
