@@ -25,6 +25,8 @@ namespace OpenGLView
 			cp.Y = y;
 			cp.Height = iHeight;
 			cp.Width = iWidth;
+			// Mono's X11 driver needs a caption for every window it creates.
+			cp.Caption = "";
 			IntPtr s = (IntPtr)(parentControl.Handle);
 			unsafe
 			{
@@ -33,6 +35,9 @@ namespace OpenGLView
 			// WS_CLIPSIBLINGS and WS_CLIPCHILDREN stop GDI painting of neighbouring windows from
 			// drawing over the OpenGL surface.
 			cp.Style = WS_CHILD | WS_VISIBLE | WS_CLIPSIBLINGS | WS_CLIPCHILDREN;
+			// Mono's X11 driver takes every window it maps for a control's (Control.FromHandle), so
+			// this window, which is not a control's, is left unmapped there.
+			if (Type.GetType("Mono.Runtime") != null) cp.Style &= ~WS_VISIBLE;
 			
 			CreateHandle(cp);
 			DeviceContext* hdc;
@@ -65,7 +70,7 @@ namespace OpenGLView
 			{
 				if (ptr != null)
 				{
-					ptr2 = Module1.adx(ptr);
+					ptr2 = Module1.ConstructNavigator(ptr);
 				}
 				else
 				{
@@ -87,11 +92,11 @@ namespace OpenGLView
 			IntPtr s_ptr2 = (IntPtr)Handle;
 			unsafe
 			{
-				Module1.ady(navigator, (WindowHandle*)s_ptr2.ToPointer(), m_hDC, m_hglrc);
+				Module1.InitNavigator(navigator, (WindowHandle*)s_ptr2.ToPointer(), m_hDC, m_hglrc);
 				// The last argument packs the size as height in the high 16 bits and width in the
 				// low 16, e.g. 600x400 gives (400 << 16) | 600; sizes above 65535 would spill into
 				// the other half.
-				Module1.aec(navigator, 5u, 0u, iHeight << 16 | iWidth);
+				Module1.HandleNavigatorInput(navigator, 5u, 0u, iHeight << 16 | iWidth);
 			}
 		}
 
@@ -129,11 +134,11 @@ namespace OpenGLView
 
 		public unsafe void ShiftTo(float x, float y, float level)
 		{
-			Module1.aeb(navigator, x, y, level);
+			Module1.MoveNavigator(navigator, x, y, level);
 		}
 		public unsafe void ShiftTo(float x, float y)
 		{
-			Module1.aeb(navigator, x, y);
+			Module1.MoveNavigator(navigator, x, y);
 		}
 
 		private void DestroyNativeWindow()
@@ -164,6 +169,101 @@ namespace OpenGLView
 		{
 			this.Dispose(true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Chooses an RGBA, double-buffered pixel format with a depth buffer for the device
+		/// context, then creates the GL context into m_hglrc and makes it current.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		private unsafe bool MySetPixelFormat(DeviceContext* hdc)
+		{
+			tagPIXELFORMATDESCRIPTOR pfd = new tagPIXELFORMATDESCRIPTOR();
+			pfd.nSize = (ushort)sizeof(tagPIXELFORMATDESCRIPTOR);
+			pfd.nVersion = 1;
+			// PFD_DRAW_TO_WINDOW | PFD_SUPPORT_OPENGL | PFD_DOUBLEBUFFER
+			pfd.dwFlags = 0x04 | 0x20 | 0x01;
+			pfd.iPixelType = 0; // PFD_TYPE_RGBA
+			pfd.cColorBits = 32;
+			pfd.cDepthBits = 16;
+			pfd.iLayerType = 0; // PFD_MAIN_PLANE
+			int format = Module1.ChoosePixelFormat(hdc, &pfd);
+			if (format == 0 || Module1.SetPixelFormat(hdc, format, &pfd) == 0)
+			{
+				return false;
+			}
+			m_hglrc = Module1.wglCreateContext(hdc);
+			if (m_hglrc == null)
+			{
+				return false;
+			}
+			return Module1.wglMakeCurrent(hdc, m_hglrc) != 0;
+		}
+
+		private const int WM_MOUSEMOVE = 0x0200;
+		private const int WM_LBUTTONDOWN = 0x0201;
+		private const int WM_LBUTTONUP = 0x0202;
+
+		private int m_downx, m_downy;
+
+		/// <summary>
+		/// Every message goes to the navigator first. A button release where the button went down
+		/// is a click, which picks under the pointer when there is a device context.
+		/// </summary>
+		protected override unsafe void WndProc(ref Message m)
+		{
+			long lparam = (long)m.LParam;
+			int x = (short)(lparam & 0xFFFF);
+			int y = (short)((lparam >> 16) & 0xFFFF);
+			Module1.HandleNavigatorInput(navigator, (uint)m.Msg, (uint)(long)m.WParam, (int)lparam);
+			switch (m.Msg)
+			{
+				case WM_LBUTTONDOWN:
+					m_downx = x;
+					m_downy = y;
+					if (OnLeftButtonDown != null) OnLeftButtonDown(x, y);
+					break;
+				case WM_LBUTTONUP:
+					bool moved = x != m_downx || y != m_downy;
+					if (OnLeftButtonUp != null) OnLeftButtonUp(x, y, moved);
+					if (!moved && m_hDC != null) Pick(x, y);
+					break;
+				case WM_MOUSEMOVE:
+					if (OnMouseMove != null) OnMouseMove(x, y);
+					break;
+			}
+			base.WndProc(ref m);
+		}
+
+		/// <summary>
+		/// Renders the pickable objects in GL selection mode through a small region around (x, y)
+		/// and hands the hit records to OnAfterPick.
+		/// </summary>
+		private unsafe void Pick(int x, int y)
+		{
+			uint* selectBuf = stackalloc uint[512];
+			int* viewport = stackalloc int[4];
+			double* projection = stackalloc double[16];
+			float* projectionf = stackalloc float[16];
+
+			Module1.glGetIntegerv(0x0BA2u, viewport); // GL_VIEWPORT
+			Module1.glGetDoublev(0x0BA7u, projection); // GL_PROJECTION_MATRIX
+			for (int i = 0; i < 16; i++) projectionf[i] = (float)projection[i];
+			Module1.glSelectBuffer(512, selectBuf);
+			Module1.glRenderMode(0x1C02u); // GL_SELECT
+			Module1.glInitNames();
+			Module1.glMatrixMode(0x1701u); // GL_PROJECTION
+			Module1.glPushMatrix();
+			Module1.glLoadIdentity();
+			Module1.gluPickMatrix(x, viewport[3] - y, 5.0, 5.0, viewport);
+			Module1.glMultMatrixf(projectionf);
+			Module1.glMatrixMode(0x1700u); // GL_MODELVIEW
+			if (OnPickRender != null) OnPickRender();
+			Module1.glMatrixMode(0x1701u);
+			Module1.glPopMatrix();
+			Module1.glMatrixMode(0x1700u);
+			int hits = Module1.glRenderMode(0x1C00u); // GL_RENDER
+			if (OnAfterPick != null) OnAfterPick(hits, selectBuf);
 		}
 	}
 }

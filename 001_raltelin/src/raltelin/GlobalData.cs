@@ -50,7 +50,7 @@ internal class GlobalData : IDisposable
         {
             if (disposing)
             {
-                VJGridProcessLib.delete((void*)(m_clipplane));
+                Module1.delete((void*)(m_clipplane));
             }
         }
         public void Dispose()

@@ -92,19 +92,19 @@ public unsafe Scenario(string filename)
             {
                 if (m_cells != null)
                 {
-                    VJGridProcessLib.FreeBuffer((void*)(m_cells));
+                    Module1.FreeBuffer((void*)(m_cells));
                 }
                 if (layerthickness != null)
                 {
-                    VJGridProcessLib.FreeBuffer((void*)(layerthickness));
+                    Module1.FreeBuffer((void*)(layerthickness));
                 }
                 if (m_customgrid != null)
                 {
                     // The grid's inner buffers are released before the Grid block itself, because
                     // freeing the block first would lose the pointers to them.
                     Grid* obj = m_customgrid;
-                    VJGridProcessLib.FreeGridBuffers(obj);
-                    VJGridProcessLib.delete((void*)(obj));
+                    Module1.FreeGridBuffers(obj);
+                    Module1.delete((void*)(obj));
                 }
             }
         }
@@ -374,6 +374,129 @@ public unsafe void UpdateCellIndex(TreeView tvOutfall)
 }
 
 
+/// <summary>
+/// Reads the location's model data from the project folder, the current directory by now:
+/// the cycles, steps per cycle and cycle time from efdc.template, and the grid, its layer
+/// thickness fractions (bottom first) and its cells from grid.inp.
+/// </summary>
+public unsafe void LoadLocationData()
+{
+  string[] lines;
+  string[] tokens;
+  int i;
+  char[] blanks = new char[] {' ', '\t'};
+
+  lines = File.ReadAllLines("efdc.template");
+  for(i=0;i<lines.Length-1;i++) {
+    if (lines[i].Length > 10 && lines[i].Substring(0, 10).Trim() == "C7   NTC") {
+      tokens = lines[i+1].Split(blanks, StringSplitOptions.RemoveEmptyEntries);
+      m_cycles = int.Parse(tokens[0]);
+      m_steps_per_cycle = int.Parse(tokens[1]);
+      m_cycletime = float.Parse(tokens[2]);
+      break;
+    }
+  }
+
+  lines = File.ReadAllLines("grid.inp");
+  tokens = lines[0].Split(blanks, StringSplitOptions.RemoveEmptyEntries);
+  gridx = int.Parse(tokens[0]);
+  gridy = int.Parse(tokens[1]);
+  gridz = int.Parse(tokens[2]);
+  tokens = lines[1].Split(blanks, StringSplitOptions.RemoveEmptyEntries);
+  layerthickness = (float*)Module1.@new((uint)(gridz * sizeof(float)));
+  for(i=0;i<gridz;i++)
+    layerthickness[i] = float.Parse(tokens[i]);
+  // cell (I, J) is stored at (J-1)*gridx + I-1
+  m_cells = (GridCell*)Module1.@new((uint)(gridx * gridy * sizeof(GridCell)));
+  for(i=2;i<lines.Length;i++) {
+    tokens = lines[i].Split(blanks, StringSplitOptions.RemoveEmptyEntries);
+    if (tokens.Length < 7) continue;
+    GridCell* cell = m_cells + (int.Parse(tokens[1]) - 1) * gridx + int.Parse(tokens[0]) - 1;
+    cell->x = float.Parse(tokens[2]);
+    cell->y = float.Parse(tokens[3]);
+    cell->dx = float.Parse(tokens[4]);
+    cell->dy = float.Parse(tokens[5]);
+    cell->depth = float.Parse(tokens[6]);
+  }
+}
+
+/// <summary>
+/// A custom grid names its vertex and triangle files; their line counts are the grid's counts.
+/// </summary>
+internal unsafe void SetCustomGrid(string vertexfile, string trianglefile)
+{
+  vfile = vertexfile;
+  tfile = trianglefile;
+  m_customgrid = Module1.InitGrid((Grid*)Module1.@new((uint)sizeof(Grid)),
+                                  File.ReadAllLines(vfile).Length, File.ReadAllLines(tfile).Length);
+}
+
+/// <summary>
+/// Reads the project file back, the inverse of Save: the location, the description, a custom
+/// grid, the simulation, the ambient layers into the grid, the outfalls into the tree, the clip
+/// plane and the options.
+/// </summary>
+public unsafe void Load(System.Windows.Forms.TreeView tvOutfall, System.Windows.Forms.DataGridView gridAmbient, System.Windows.Forms.TextBox txtAmbientAngle)
+{
+  XmlDocument xmldoc = new XmlDocument();
+  using (StreamReader sr = new StreamReader(m_projfolder+"\\"+m_projectfilename))
+    xmldoc.Load(sr);
+  XmlElement root = xmldoc.DocumentElement;
+
+  m_locid = int.Parse(root.GetAttribute("location"));
+  GlobalData.m_current_location = (Location*)(IntPtr)GlobalData.m_locations[m_locid];
+  m_defaultlevel = float.Parse(root.GetAttribute("defaultlevel"));
+
+  tvOutfall.Nodes.Clear();
+  gridAmbient.Rows.Clear();
+  foreach (XmlNode node in root.ChildNodes) {
+    XmlElement elem = node as XmlElement;
+    if (elem == null) continue;
+    switch (elem.Name) {
+    case "desc":
+      m_desc = elem.InnerText;
+      break;
+    case "grid":
+      SetCustomGrid(elem.GetAttribute("vfile"), elem.GetAttribute("tfile"));
+      break;
+    case "simulation":
+      switch (elem.GetAttribute("type")) {
+      case "Toxic": m_type = SCENE_TYPE.SCENE_TOXIC; break;
+      case "Sediment": m_type = SCENE_TYPE.SCENE_SEDIMENT; break;
+      default: m_type = SCENE_TYPE.SCENE_BACTERIA; break;
+      }
+      m_cycles = int.Parse(elem.GetAttribute("cycles"));
+      m_cycletime = float.Parse(elem.GetAttribute("cycletime"));
+      break;
+    case "ambient":
+      txtAmbientAngle.Text = elem.GetAttribute("angle");
+      foreach (XmlElement layer in elem.GetElementsByTagName("layer"))
+        gridAmbient.Rows.Add(layer.GetAttribute("depth"), layer.GetAttribute("salinity"),
+                             layer.GetAttribute("temperature"), layer.GetAttribute("current"));
+      break;
+    case "outfalls":
+      foreach (XmlElement outfall in elem.GetElementsByTagName("outfall"))
+        tvOutfall.Nodes.Add(new OutfallNode(outfall));
+      break;
+    case "clipplane":
+      coefa = float.Parse(elem.GetAttribute("coefa"));
+      coefb = float.Parse(elem.GetAttribute("coefb"));
+      coefc = float.Parse(elem.GetAttribute("coefc"));
+      cx = float.Parse(elem.GetAttribute("centerx"));
+      cy = float.Parse(elem.GetAttribute("centery"));
+      break;
+    case "options":
+      defaultclip = elem.GetAttribute("defaultclip") == "1";
+      defaultjet = elem.GetAttribute("defaultjet") == "1";
+      defaultvertscale = elem.GetAttribute("defaultvertscale") == "1";
+      defaultplayspeed = float.Parse(elem.GetAttribute("defaultplayspeed"));
+      defaultsurface = elem.GetAttribute("defaultsurface") == "1";
+      break;
+    }
+  }
+  this.m_modified = false;
+}
+
 public string GetProjectFolder()
 {
  return(this.m_projfolder);
@@ -405,7 +528,7 @@ public int GetPID()
 /// </summary>
 public unsafe void RenderDataPoints(float viewdist)
 {
- VJGridProcessLib.DrawDataPoints(viewdist,this.m_cells,this.gridx,this.gridy);
+ Module1.DrawDataPoints(viewdist,this.m_cells,this.gridx,this.gridy);
 }
 
 /// <summary>

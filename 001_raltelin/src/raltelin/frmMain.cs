@@ -5,6 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Data.OleDb;
+using System.Collections;
+using System.IO;
+using System.Xml;
 
 namespace raltelin
 {
@@ -66,7 +69,7 @@ namespace raltelin
             // last pass.
             int k = n;
             OutfallNode of;
-            of = new OutfallNode(OUTFALL_TYPE.OUTFALL_TYPE_RISER, "Outfall #" + k.ToString("00"));
+            of = new OutfallNode(OUTFALL_TYPE.WITH_RISER, "Outfall #" + k.ToString("00"));
             tvOutfall.Nodes.Add(of);
             tvOutfall.SelectedNode = of;
             // Any change to the structure tree invalidates earlier results, so the flag makes the
@@ -243,7 +246,7 @@ namespace raltelin
             val = of.m_angle;
             txtOFAngle.Text = val.ToString("#0.##");
 
-            if (of.m_type == OUTFALL_TYPE.OUTFALL_TYPE_RISER)
+            if (of.m_type == OUTFALL_TYPE.WITH_RISER)
             {
                 this.btnNewRiserInOutfall.Visible = true;
                 this.btnNewJetInOutfall.Visible = false;
@@ -713,7 +716,7 @@ namespace raltelin
                 succ = of.PrevNode;
                 if(succ ==null) succ=of.Parent;
             }
-            tvOutfall.Nodes.Remove(of);
+            of.Remove();
             tvOutfall.SelectedNode = succ;
             GlobalData.m_simrequired = true;
         }
@@ -728,7 +731,7 @@ namespace raltelin
                 succ = of.PrevNode;
                 if (succ == null) succ = of.Parent;
             }
-            tvOutfall.Nodes.Remove(of);
+            of.Remove();
             tvOutfall.SelectedNode = succ;
             GlobalData.m_simrequired = true;
         }
@@ -817,7 +820,7 @@ namespace raltelin
 
             int k = n;
             OutfallNode of;
-            of = new OutfallNode(OUTFALL_TYPE.OUTFALL_TYPE_JET, "Outfall #" + k.ToString("00"));
+            of = new OutfallNode(OUTFALL_TYPE.WITHOUT_RISER, "Outfall #" + k.ToString("00"));
             tvOutfall.Nodes.Add(of);
             tvOutfall.SelectedNode = of;
             GlobalData.m_simrequired = true;
@@ -1652,6 +1655,239 @@ namespace raltelin
         private void farfieldVisualizationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.tsbVisualize.PerformClick();
+        }
+
+        /// <summary>
+        /// Sets up the shared state: the main form, status label and tree, the clip plane buffers,
+        /// the preset locations of locations.xml (indexed by their id), the performance counter's
+        /// frequency, the view flags from the View menu and the 3D view's events.
+        /// </summary>
+        private unsafe void frmMain_Load(object sender, EventArgs e)
+        {
+            GlobalData.m_mainform = this;
+            GlobalData.m_statuslabel = toolStripStatusLabel1;
+            GlobalData.m_tvoutfall = tvOutfall;
+            GlobalData.m_clipplane = (double*)Module1.@new(4 * sizeof(double));
+            GlobalData.m_clipcenter = (double*)Module1.@new(3 * sizeof(double));
+
+            GlobalData.m_locations = new ArrayList();
+            XmlDocument doc = new XmlDocument();
+            doc.Load(Path.Combine(Application.StartupPath, "locations.xml"));
+            foreach (XmlElement elem in doc.DocumentElement.GetElementsByTagName("location"))
+            {
+                Location* location = Module1.InitLocation((Location*)Module1.@new((uint)sizeof(Location)));
+                location->X = float.Parse(elem.GetAttribute("x"));
+                location->Y = float.Parse(elem.GetAttribute("y"));
+                location->rot_focus_x = float.Parse(elem.GetAttribute("focusx"));
+                location->rot_focus_y = float.Parse(elem.GetAttribute("focusy"));
+                location->internal_resize = byte.Parse(elem.GetAttribute("internalresize"));
+                CopyString(elem.GetAttribute("name"), location->name);
+                CopyString(elem.GetAttribute("texture"), location->texture);
+                CopyString(elem.GetAttribute("folder"), location->folder);
+                int id = int.Parse(elem.GetAttribute("id"));
+                while (GlobalData.m_locations.Count <= id) GlobalData.m_locations.Add(IntPtr.Zero);
+                GlobalData.m_locations[id] = (IntPtr)location;
+            }
+
+            long frequency;
+            Module1.QueryPerformanceFrequency((_LARGE_INTEGER*)&frequency);
+            GlobalData.m_i64Frequency = frequency;
+
+            m_showlandform = landformToolStripMenuItem.Checked;
+            m_showsurface = waterSurfaceToolStripMenuItem.Checked;
+            m_showseafloor = seaFloorToolStripMenuItem.Checked;
+            m_showoutfall = outfallToolStripMenuItem.Checked;
+            m_showdatapoint = dataPointToolStripMenuItem.Checked;
+
+            OpenGL.OnLeftButtonDown += new OpenGLView.OnLeftButtonDownEventHandler(OpengGL_OnLeftButtonDown);
+            OpenGL.OnLeftButtonUp += new OpenGLView.OnLeftButtonUpEventHandler(OpengGL_OnLeftButtonUp);
+            OpenGL.OnPickRender += new OpenGLView.OnPickRenderEventHandler(OpenGL_OnPickRender);
+            OpenGL.OnAfterPick += new OpenGLView.OnAfterPickEventHandler(OpenGL_OnAfterPick);
+
+            splash.Close();
+            toolStripStatusLabel1.Text = "Ready";
+        }
+
+        // Copies a string into a native 256-character field, NUL-terminated.
+        private static unsafe void CopyString(string s, sbyte* field)
+        {
+            int i;
+            for (i = 0; i < s.Length && i < 255; i++) field[i] = (sbyte)s[i];
+            field[i] = 0;
+        }
+
+        /// <summary>
+        /// Draws one frame of the 3D view.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            Module1.view_update();
+            Module1.display_callback();
+            if (m_showdatapoint && GlobalData.m_current_scenario != null)
+                GlobalData.m_current_scenario.RenderDataPoints(GlobalData.m_viewdist);
+            OpenGL.SwapOpenGLBuffers();
+        }
+
+        /// <summary>
+        /// Toggles the growing-jets animation; turning it on starts the animation's clock now.
+        /// </summary>
+        private unsafe void tsbGrowingJets_Click(object sender, EventArgs e)
+        {
+            tsbGrowingJets.Checked = !tsbGrowingJets.Checked;
+            if (tsbGrowingJets.Checked)
+            {
+                long count;
+                Module1.QueryPerformanceCounter((_LARGE_INTEGER*)&count);
+                GlobalData.m_i64BeginCount = count;
+                GlobalData.m_jetanimbegintime = (float)((double)count / GlobalData.m_i64Frequency);
+            }
+        }
+
+        /// <summary>
+        /// Runs when JETLAG2K.EXE exits, on the process's thread: the work is handed to the form's
+        /// thread. The results go from VISJET.DAT and SUSPEND into the jets' disks.
+        /// </summary>
+        private void vjsim_existed(object sender, EventArgs e)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventHandler(vjsim_existed), sender, e);
+                return;
+            }
+            Process proc = (Process)sender;
+            int result = 0;
+            if (proc.ExitCode != 0)
+            {
+                result = proc.ExitCode;
+                MessageBox.Show("JETLAG simulation failed (exit code " + proc.ExitCode + ").", "Simulation Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                StreamReader visdata = new StreamReader("VISJET.DAT");
+                StreamReader suspend = new StreamReader("SUSPEND");
+                for (int i = 0; i < tvOutfall.Nodes.Count && result == 0; i++)
+                    result = ((OutfallNode)tvOutfall.Nodes[i]).ReadVJDATA(visdata, suspend);
+                visdata.Close();
+                suspend.Close();
+                if (result == -1)
+                    MessageBox.Show("The plume is fully diluted.", "Simulation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            GlobalData.m_VJsimulating = false;
+            if (result == 0)
+                GlobalData.m_simrequired = false;
+            toolStripStatusLabel1.Text = "Ready";
+        }
+
+        /// <summary>
+        /// Starts the near-and-far-field run: it needs a current near-field result. The project is
+        /// saved, each plume placed in the model grid, efdc.inp written from efdc.template with the
+        /// generated rows after their card headers, the .vjx written, and the run handed to the
+        /// simulation controller and recorded in simrec.
+        /// </summary>
+        private unsafe void tsbStartSim_Click(object sender, EventArgs e)
+        {
+            Scenario s = GlobalData.m_current_scenario;
+            if (GlobalData.m_simrequired)
+            {
+                MessageBox.Show("The outfall structure or the ambient conditions have changed. Please run the near-field JETLAG simulation first.",
+                    "Simulation", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            s.Save(tvOutfall, gridAmbient, txtAmbientAngle);
+            s.UpdateCellIndex(tvOutfall);
+
+            string[] lines = File.ReadAllLines(s.GetProjectFolder() + "\\efdc.template");
+            StreamWriter sw = new StreamWriter(s.GetProjectFolder() + "\\efdc.inp");
+            foreach (string line in lines)
+            {
+                sw.WriteLine(line);
+                string card = line.Split(' ')[0];
+                int id = 1;
+                for (int i = 0; i < tvOutfall.Nodes.Count; i++)
+                {
+                    OutfallNode of = (OutfallNode)tvOutfall.Nodes[i];
+                    switch (card)
+                    {
+                        case "C27": sw.Write(of.BuildSourceRows(&id)); break;
+                        case "C27A": sw.Write(of.BuildNumberedSourceRows(&id)); break;
+                        case "C28": sw.Write(of.BuildFlowRows(&id)); break;
+                        case "C29": sw.Write(of.BuildAmbientRows()); break;
+                        case "C30": sw.Write(of.BuildZeroRows()); break;
+                    }
+                }
+            }
+            sw.Close();
+            s.WriteVJX(tvOutfall);
+
+            CommServer c = (CommServer)Activator.GetObject(typeof(CommServer), "tcp://localhost:10326/CommServer");
+            int pid = c.NewSimulation(s.GetProjectFolder(), 0);
+
+            OleDbConnection cn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source='" + Application.StartupPath + "\\sys" + "\\simrec.mdb';User ID=Admin;Password=;");
+            cn.Open();
+            OleDbCommand cmd = new OleDbCommand("insert into sim (sim_project, sim_folder, sim_pid, sim_status) values (@proj, @folder, @pid, 0)", cn);
+            cmd.Parameters.AddWithValue("@proj", s.GetProjectFilename());
+            cmd.Parameters.AddWithValue("@folder", s.GetProjectFolder());
+            cmd.Parameters.AddWithValue("@pid", pid);
+            cmd.ExecuteNonQuery();
+            cn.Close();
+
+            s.SetDESASimulation(true, pid);
+            tsbStartSim.Enabled = false;
+            tsbStopSim.Enabled = true;
+            startNearandfarfieldDESASimulationToolStripMenuItem.Enabled = false;
+            stopDESASimulationToolStripMenuItem.Enabled = true;
+            this.progresstimer.Enabled = true;
+        }
+
+        /// <summary>
+        /// Names each jet's disks for picking, the jets numbered in tree order.
+        /// </summary>
+        private void OpenGL_OnPickRender()
+        {
+            GlobalData.m_jetidcount = 0;
+            foreach (OutfallNode of in tvOutfall.Nodes)
+                foreach (TreeNode node in of.Nodes)
+                    if (node is RiserNode)
+                        foreach (JetNode jt in node.Nodes) jt.DrawForPick();
+                    else
+                        ((JetNode)node).DrawForPick();
+        }
+
+        /// <summary>
+        /// Takes the nearest hit (each record: name count, depth range, jet id, disk id), selects
+        /// that disk and shows its properties.
+        /// </summary>
+        private unsafe bool OpenGL_OnAfterPick(int hits, uint* selectBuf)
+        {
+            uint* record = selectBuf;
+            uint nearest = uint.MaxValue;
+            int jetid = -1, diskid = -1;
+            for (int i = 0; i < hits; i++)
+            {
+                if (record[0] >= 2 && record[1] < nearest)
+                {
+                    nearest = record[1];
+                    jetid = (int)record[3];
+                    diskid = (int)record[4];
+                }
+                record += 3 + record[0];
+            }
+            if (jetid < 0) return false;
+
+            m_selecteddisk = null;
+            m_selecteddiskid = diskid;
+            foreach (OutfallNode of in tvOutfall.Nodes)
+            {
+                JetDisk disk = of.SelectDisk(jetid, diskid);
+                if (m_selecteddisk == null) m_selecteddisk = disk;
+            }
+            if (m_selecteddisk == null) return false;
+            if (m_diskprop != null) m_diskprop.Close();
+            m_diskprop = new frmDiskProp(m_selecteddisk);
+            m_diskprop.Closed += new EventHandler(diskProp_OnClosed);
+            m_diskprop.Show(this);
+            return true;
         }
     }
 }

@@ -15,6 +15,11 @@ namespace std
         }
     }
 
+    [StructLayout(LayoutKind.Sequential, Size = 28)]
+    unsafe struct aa
+    {
+    }
+
     unsafe struct CopyableRecord
     {
         public static void AssignRecord(CopyableRecord* target, CopyableRecord* source)

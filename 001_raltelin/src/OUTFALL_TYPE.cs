@@ -1,0 +1,1 @@
+internal enum OUTFALL_TYPE { WITH_RISER, WITHOUT_RISER }

@@ -1,0 +1,1 @@
+enum PROC_JOBTYPE { FULL, CONVERT }
