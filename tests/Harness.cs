@@ -88,7 +88,7 @@ static class App
     /// <summary>
     /// Runs act, then pumps messages until done() holds. Every form that opens meanwhile goes to
     /// answer (and is closed when that returns true); message boxes are closed and their texts
-    /// returned.
+    /// returned, and so are the titles of forms that nothing answers.
     /// </summary>
     public static List<string> Run(Action act, Func<bool> done = null, Func<Form, bool> answer = null, int timeout = 60000)
     {
@@ -105,13 +105,14 @@ static class App
                 seen.Add(f);
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 if (text != null) messages.Add((string)text.GetValue(f));
+                else if (answer == null) messages.Add(f.GetType().Name + ": " + f.Text);
                 if (text != null || answer == null || answer(f)) f.Close();
             }
         };
         timer.Start();
         try
         {
-            act();
+            if (act != null) act();
             Stopwatch sw = Stopwatch.StartNew();
             while (done != null && !done())
             {
