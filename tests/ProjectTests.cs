@@ -110,6 +110,38 @@ public class ProjectTests : UiTest
     }
 
     [Fact]
+    public unsafe void CustomGridProjectCountsItsFilesAndKeepsThemOnReopen()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "raltelin-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        File.WriteAllLines(Path.Combine(dir, "v.txt"), new string[] { "0 0 1", "1 0 1", "0 1 1", "1 1 1", "2 2 1" });
+        File.WriteAllLines(Path.Combine(dir, "t.txt"), new string[] { "0 1 2", "1 2 3", "2 3 4" });
+        frmMain main = App.Main();
+        App.Run(() => App.Click(main, "newToolStripMenuItem"), null, f =>
+        {
+            App.Find<ListBox>(f, 0).SelectedIndex = 0;
+            App.Find<TextBox>(f, 0).Text = Path.Combine(dir, "v.txt");
+            App.Find<TextBox>(f, 1).Text = Path.Combine(dir, "t.txt");
+            App.Find<TextBox>(f, 2).Text = Path.Combine(dir, "custom");
+            App.Find<TextBox>(f, 3).Text = "custom";
+            App.Find<Button>(f, 3).PerformClick();
+            return false;
+        });
+        Assert.Equal(0, GlobalData.m_current_scenario.m_locid);
+        BuildSample(main);
+        App.Click(main, "saveToolStripMenuItem");
+        main.Close();
+
+        frmMain reopened = App.Main();
+        App.Open(reopened, Path.Combine(dir, "custom", "custom.raltelin"));
+        Scenario s = GlobalData.m_current_scenario;
+        Assert.Equal(Path.Combine(dir, "t.txt"), s.tfile);
+        Assert.Equal(5, *(int*)s.m_customgrid);
+        Assert.Equal(3, *((int*)s.m_customgrid + 1));
+        Assert.True(GlobalData.m_current_location == (Location*)(IntPtr)GlobalData.m_locations[0]);
+    }
+
+    [Fact]
     public void NewProjectWithoutFolderKeepsTheDialogOpen()
     {
         frmMain main = App.Main();

@@ -37,7 +37,7 @@ public class ViewerTests : UiTest
         List<string> viewers = new List<string>();
         for (int i = 0; i < 50 && viewers.Count == 0; i++, Thread.Sleep(100)) viewers = Running("vjvisualizer.exe");
         Assert.Single(viewers);
-        Assert.EndsWith("project.vjx ", viewers[0].Replace('\\', '/'));
+        Assert.EndsWith(" " + Path.ChangeExtension(file, ".vjx") + " ", viewers[0].Replace('\\', '/'));
         foreach (string dir in Directory.GetDirectories("/proc"))
             if (File.Exists(Path.Combine(dir, "cmdline")) && File.ReadAllText(Path.Combine(dir, "cmdline")).Contains("vjvisualizer.exe"))
                 System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();

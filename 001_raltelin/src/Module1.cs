@@ -3415,7 +3415,9 @@ internal partial class Module1 {
         if ((System.Diagnostics.Process.GetProcessesByName("vjsimcon").Length == 0)) {
             process = new System.Diagnostics.Process();
             try {
-                process.StartInfo.FileName = (System.Windows.Forms.Application.StartupPath + "\\vjsimcon.exe");
+                // Mono reads vjsimcon.exe.config, and looks beside the program for libraries, only
+                // through a path with '/' separators.
+                process.StartInfo.FileName = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "vjsimcon.exe");
                 process.StartInfo.Arguments = null;
                 process.StartInfo.CreateNoWindow = true;
                 process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;

@@ -1639,10 +1639,9 @@ namespace raltelin
                 str = GlobalData.m_current_scenario.GetProjectFolder()+"\\"+GlobalData.m_current_scenario.GetProjectFilename();
                 proc.StartInfo.FileName = Application.StartupPath + "\\vjvisualizer.exe";
                 proc.StartInfo.WorkingDirectory = Application.StartupPath;
-                // The visualizer gets the project path with its extension changed to .vjx. A path
-                // containing spaces is passed without quotes.
-                proc.StartInfo.Arguments = "" +
-                    System.IO.Path.ChangeExtension(str,".vjx") + "";
+                // The visualizer gets the project path with its extension changed to .vjx, quoted.
+                proc.StartInfo.Arguments = "\"" +
+                    System.IO.Path.ChangeExtension(str,".vjx") + "\"";
                 proc.Start();
             }
             catch (Exception ex1)
