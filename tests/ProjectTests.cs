@@ -216,6 +216,26 @@ public class ProjectTests : UiTest
     }
 
     [Fact]
+    public void NewRiserCopiesTheSelectedRisersJets()
+    {
+        frmMain main = App.Main();
+        App.NewProject(main);
+        BuildSample(main);
+        TreeNode outfall = App.Get<TreeView>(main, "tvOutfall").Nodes[0];
+        Select(main, outfall.Nodes[1]);
+        App.Click(main, "btnNewRiser");
+        RiserNode copy = (RiserNode)outfall.Nodes[2];
+        Assert.Equal("Riser #03", copy.Text);
+        for (int i = 0; i < 2; i++)
+        {
+            JetNode source = (JetNode)outfall.Nodes[1].Nodes[i], jet = (JetNode)copy.Nodes[i];
+            Assert.NotSame(source, jet);
+            Assert.Equal(new object[] { source.m_name, source.m_type, source.m_diameter, source.m_portheight, source.m_verticalangle, source.m_horizontalangle },
+                new object[] { jet.m_name, jet.m_type, jet.m_diameter, jet.m_portheight, jet.m_verticalangle, jet.m_horizontalangle });
+        }
+    }
+
+    [Fact]
     public void DeletingANodeSelectsTheNextSiblingElseThePreviousElseTheParent()
     {
         frmMain main = App.Main();

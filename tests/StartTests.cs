@@ -28,6 +28,16 @@ public class StartTests : UiTest
     }
 
     [Fact]
+    public void SecondControllerFindsThePortTakenAndExitsQuietly()
+    {
+        App.Controller();
+        Process second = App.Mono(System.IO.Path.Combine(App.Bin, "vjsimcon.exe"));
+        Assert.True(second.WaitForExit(20000));
+        Assert.Equal(0, second.ExitCode);
+        Assert.Equal(0, App.Controller().GetSimulationCount());
+    }
+
+    [Fact]
     public unsafe void MainWindowLoadsLocationsAndIsReady()
     {
         frmMain main = App.Main();

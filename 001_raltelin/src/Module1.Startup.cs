@@ -1,4 +1,5 @@
-// The C++ start-up members that Module1's start-up code names, and the program's entry point.
+// The C++ start-up members that Module1's start-up code names, the grid library's FreeBuffer, and the
+// program's entry point.
 internal partial class Module1 {
     internal enum __enative_startup_state { __uninitialized }
 
