@@ -68,7 +68,7 @@ namespace raltelin
             {
                 Button btnBrowse = new Button();
                 btnBrowse.Text = "...";
-                btnBrowse.SetBounds(360, top, 32, height);
+                btnBrowse.SetBounds(360, top - 2, 32, 24);
                 btnBrowse.Click += browse;
                 this.Controls.Add(btnBrowse);
             }
