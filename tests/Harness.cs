@@ -154,7 +154,7 @@ static class App
     }
 
     /// <summary>
-    /// Fills a control of a dialog found by its type and position among its kind.
+    /// The control of a dialog found by its type and its position among the controls of that type.
     /// </summary>
     public static T Find<T>(Control parent, int index) where T : Control
     {
