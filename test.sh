@@ -5,8 +5,6 @@ cd "$(dirname "$0")"
 dotnet build raltelin.slnx -nologo -v q
 export MONO_IOMAP=all
 xvfb-run -a mono bin/xunit.console.exe bin/raltelin.tests.dll -noappdomain -xml bin/tests.xml.out || status=$?
-# the controller that the tests started outlives them
-pkill -f 'vjsimcon.exe' || true
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse("bin/tests.xml.out").getroot().find("assembly")

@@ -31,10 +31,17 @@ static class App
     public static readonly string Bin = Path.GetDirectoryName(typeof(App).Assembly.Location);
     const string Url = "tcp://localhost:10326/CommServer";
 
+    // the controllers that the tests started, ended by their ids when the test run ends
+    static readonly List<Process> controllers = new List<Process>();
+
     static App()
     {
         // the designer's own client channel, as Module1.main registers it
         ChannelServices.RegisterChannel(new TcpChannel(), false);
+        AppDomain.CurrentDomain.ProcessExit += delegate
+        {
+            foreach (Process p in controllers) if (!p.HasExited) p.Kill();
+        };
     }
 
     public static CommServer Controller()
@@ -46,7 +53,7 @@ static class App
             try { c.GetSimulationCount(); return c; }
             catch (Exception) when (sw.ElapsedMilliseconds < 20000)
             {
-                if (!started) Mono(Path.Combine(Bin, "vjsimcon.exe"));
+                if (!started) controllers.Add(Mono(Path.Combine(Bin, "vjsimcon.exe")));
                 started = true;
                 System.Threading.Thread.Sleep(300);
             }
