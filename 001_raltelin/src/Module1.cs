@@ -293,6 +293,12 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
     public static unsafe partial DeviceContext* GetDC(
                         WindowHandle* p0);
+    [System.Runtime.InteropServices.DllImportAttribute("user32", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
+    public static extern unsafe int ReleaseDC(
+                        WindowHandle* p0, 
+                        DeviceContext* p1);
     [System.Runtime.InteropServices.DllImportAttribute("opengl32", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurityAttribute()]
@@ -1280,7 +1286,7 @@ internal partial class Module1 {
         uint handle = ((uint)(*((int*)(_this))));
         if ((handle != 0)) {
             System.IntPtr pointer = new System.IntPtr(handle);
-            return ((System.ValueType)(System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer)));
+            return ((System.ValueType)(System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer).Target));
         }
         return ((System.ValueType)(null));
     }
@@ -1446,7 +1452,7 @@ internal partial class Module1 {
         if ((*((byte*)(((int)(_this) + 1328))) == 0)) {
             return 0;
         }
-        System.Drawing.Bitmap bitmap;
+        System.Drawing.Bitmap bitmap = null;
         string currentDir;
         System.Drawing.Imaging.BitmapData data;
         currentDir = System.IO.Directory.GetCurrentDirectory();
@@ -1454,7 +1460,7 @@ internal partial class Module1 {
         try {
             bitmap = new System.Drawing.Bitmap(new string(((sbyte*)(((int)(_this) + 796)))));
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, bitmap.Width, bitmap.Height);
-            data = bitmap.LockBits(rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, bitmap.PixelFormat);
+            data = bitmap.LockBits(rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             System.IntPtr i = data.Scan0;
             Location* texID = ((Location*)(((int)(_this) + 1352)));
             if ((glIsTexture(((uint)(*((int*)(texID))))) != 0)) {
@@ -1474,6 +1480,11 @@ internal partial class Module1 {
             System.Windows.Forms.MessageBox.Show("There was an error. Please check the path to the image file.");
             System.IO.Directory.SetCurrentDirectory(currentDir);
             return -1;
+        }
+        finally {
+            if ((bitmap != null)) {
+                bitmap.Dispose();
+            }
         }
         System.IO.Directory.SetCurrentDirectory(currentDir);
         return 0;

@@ -331,7 +331,8 @@ internal class OutfallNode : TreeNode
 
 	/// <summary>
 	/// Returns 0 when every child is read, or the first negative code from a riser; -1 means the
-	/// run stopped because the plume is fully diluted.
+	/// run stopped because the plume is fully diluted, -2 that SUSPEND ended before a jet's step
+	/// count.
 	/// </summary>
 	public int ReadVJDATA(StreamReader visdata, StreamReader suspend)
 	{
@@ -353,9 +354,12 @@ internal class OutfallNode : TreeNode
 				JetNode jetnode = ((JetNode)Nodes[i]);
 				do
 				{
-					// ReadLine returns null at end of stream, so a file without the expected
-					// marker ends in a NullReferenceException here.
 					line = suspend.ReadLine();
+					if(line == null)
+					{
+						// the report ends before this jet's step count
+						return -2;
+					}
 					if(line.IndexOf("COMPUTATIONS CEASE FOR") >= 0)
 					{
 						// it's fully diluted

@@ -149,7 +149,7 @@ internal class RiserNode : TreeNode
 
 	/// <summary>
 	/// Reads each jet's disks as OutfallNode does for its own jets; -1 means the plume is fully
-	/// diluted.
+	/// diluted, -2 that SUSPEND ended before a jet's step count.
 	/// </summary>
 	public int ReadVJDATA(StreamReader visdata, StreamReader suspend)
 	{
@@ -162,6 +162,10 @@ internal class RiserNode : TreeNode
 			do
 			{
 				line = suspend.ReadLine();
+				if(line == null)
+				{
+					return -2;
+				}
 				if(line.IndexOf("COMPUTATIONS CEASE FOR") >= 0)
 				{
 					// it's fully diluted

@@ -102,13 +102,24 @@ namespace OpenGLView
 
 		
 		/// <summary>
-		/// Only the native window handle is released here; the navigator block and device context
-		/// are not freed in this method.
+		/// Releases the device context, destroys and frees the navigator block, then the native
+		/// window handle.
 		/// </summary>
-		protected virtual void Dispose(bool disposing)
+		protected virtual unsafe void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
+				if (m_hDC != null)
+				{
+					Module1.ReleaseDC((WindowHandle*)Handle.ToPointer(), m_hDC);
+					m_hDC = null;
+				}
+				if (navigator != null)
+				{
+					Module1.DestroyNavigator(navigator);
+					Module1.delete(navigator);
+					navigator = null;
+				}
 				this.DestroyNativeWindow();
 			}
 		}

@@ -51,6 +51,7 @@ internal class GlobalData : IDisposable
             if (disposing)
             {
                 Module1.delete((void*)(m_clipplane));
+                m_clipplane = null;
             }
         }
         public void Dispose()

@@ -338,7 +338,7 @@ public unsafe Scenario(string filename)
 
        xmldoc.AppendChild(root);
 
-       XmlTextWriter writer;
+       XmlTextWriter writer = null;
 
        try {
 	 writer = new XmlTextWriter(m_projfolder+"\\"+m_projectfilename,null);
@@ -350,6 +350,8 @@ public unsafe Scenario(string filename)
 	 // project marked as unsaved.
 	 this.m_modified=false;
        } catch(Exception e) {
+	 if (writer != null)
+	   writer.Close();
 	 System.Windows.Forms.MessageBox.Show("File save error:\n"+e.Message,
 					      "Save Error",
 					      MessageBoxButtons.OK,
@@ -1001,7 +1003,7 @@ public unsafe void WriteVJX(TreeView tvOutfall)
 
       xmldoc.AppendChild(root);
       
-      XmlTextWriter writer;
+      XmlTextWriter writer = null;
       try {
 	// ChangeExtension swaps only the final extension, so "a.xml" becomes "a.vjx" in the same
 	// folder.
@@ -1011,6 +1013,8 @@ public unsafe void WriteVJX(TreeView tvOutfall)
 	writer.Flush();
 	writer.Close();
       } catch(Exception e) {
+	if (writer != null)
+	  writer.Close();
 	System.Windows.Forms.MessageBox.Show("File save error:\n"+e.Message,
 					     "Save Error",
 					     MessageBoxButtons.OK,

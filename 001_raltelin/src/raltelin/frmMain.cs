@@ -169,6 +169,7 @@ namespace raltelin
             ri.Nodes.Add(jt);
             ri.Expand();
             tvOutfall.SelectedNode = jt;
+            GlobalData.m_simrequired = true;
        }
 
         /// <summary>
@@ -1053,47 +1054,53 @@ namespace raltelin
 
 
               cn.Open();
-              cmd = new OleDbCommand("select * from sim where sim_project=@proj and sim_folder=@folder and sim_status=0",cn);
-
-              param1 = cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
-              param2 = cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
-            
-              reader = cmd.ExecuteReader();
-              if (reader.Read())
+              try
               {
-                  // The stored rows may be stale, for example after a crash. The loop asks the
-                  // local CommServer about each pid in turn and adopts the first live one. If none
-                  // are alive, nothing changes and the start controls stay enabled.
-                  while(true)
-                  {
-                      pid = (int)reader["sim_pid"];
-                      CommServer c = (CommServer)Activator.GetObject(typeof(CommServer), "tcp://localhost:10326/CommServer");
-                      bool isalive = c.IsAlive(pid);
+                  cmd = new OleDbCommand("select * from sim where sim_project=@proj and sim_folder=@folder and sim_status=0",cn);
 
-                      if (!isalive)
+                  param1 = cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
+                  param2 = cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
+            
+                  reader = cmd.ExecuteReader();
+                  if (reader.Read())
+                  {
+                      // The stored rows may be stale, for example after a crash. The loop asks the
+                      // local CommServer about each pid in turn and adopts the first live one. If none
+                      // are alive, nothing changes and the start controls stay enabled.
+                      while(true)
                       {
-                          if (reader.Read()) continue;
+                          pid = (int)reader["sim_pid"];
+                          CommServer c = (CommServer)Activator.GetObject(typeof(CommServer), "tcp://localhost:10326/CommServer");
+                          bool isalive = c.IsAlive(pid);
+
+                          if (!isalive)
+                          {
+                              if (reader.Read()) continue;
+                              break;
+                          }
+                      
+                          // Adopting the live run turns off DESA start, turns on stop, and starts the
+                          // 10 s progress poll.
+                          GlobalData.m_current_scenario.SetDESASimulation(true, pid);
+                          tsbStartSim.Enabled = false;
+                          tsbStopSim.Enabled = true;
+                          startNearfieldJETLAGSimulationToolStripMenuItem.Enabled = false;
+                          startNearandfarfieldDESASimulationToolStripMenuItem.Enabled = false;
+                          stopDESASimulationToolStripMenuItem.Enabled = true;
+                          this.progresstimer.Enabled = true;
+
+                          MessageBox.Show("Note that a background DESA simulation process for this project is in progress. " +
+                              "New DESA simulation is disabled until the outstanding process is terminated. Please use Simulation " +
+                              "Control to control background simulation processes.", 
+                              "Attention", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                           break;
                       }
-                      
-                      // Adopting the live run turns off DESA start, turns on stop, and starts the
-                      // 10 s progress poll.
-                      GlobalData.m_current_scenario.SetDESASimulation(true, pid);
-                      tsbStartSim.Enabled = false;
-                      tsbStopSim.Enabled = true;
-                      startNearfieldJETLAGSimulationToolStripMenuItem.Enabled = false;
-                      startNearandfarfieldDESASimulationToolStripMenuItem.Enabled = false;
-                      stopDESASimulationToolStripMenuItem.Enabled = true;
-                      this.progresstimer.Enabled = true;
-
-                      MessageBox.Show("Note that a background DESA simulation process for this project is in progress. " +
-                          "New DESA simulation is disabled until the outstanding process is terminated. Please use Simulation " +
-                          "Control to control background simulation processes.", 
-                          "Attention", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                      break;
                   }
               }
-              cn.Close();
+              finally
+              {
+                  cn.Close();
+              }
           }
         }
 
@@ -1204,14 +1211,20 @@ namespace raltelin
                     MessageBox.Show("Please define ambient current angle before simulation.", "Simulation");
                     return;
                 }
-                GlobalData.m_VJsimulating = true;
                 // "UDF" is a relative path in the current working directory, which JETLAG2K.EXE is
                 // started with. It is closed before the process starts so that its contents are
                 // all written out.
                 System.IO.StreamWriter sw = new System.IO.StreamWriter("UDF");
-                for (i = 0; i < tvOutfall.Nodes.Count; i++)
-                    ((OutfallNode)tvOutfall.Nodes[i]).WriteUDF(sw, this.gridAmbient,iangle);
-                sw.Close();
+                try
+                {
+                    for (i = 0; i < tvOutfall.Nodes.Count; i++)
+                        ((OutfallNode)tvOutfall.Nodes[i]).WriteUDF(sw, this.gridAmbient,iangle);
+                }
+                finally
+                {
+                    sw.Close();
+                }
+                GlobalData.m_VJsimulating = true;
 
                 proc = new Process();
                 try
@@ -1225,6 +1238,7 @@ namespace raltelin
                 }
                 catch (Win32Exception ex1)
                 {
+                    GlobalData.m_VJsimulating = false;
                     ex = ex1;
                     // Native error 2 is the Win32 file-not-found code, so it gets its own message
                     // about the missing executable.
@@ -1339,38 +1353,44 @@ namespace raltelin
                 cn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source='" + strAppDir + "\\simrec.mdb';User ID=Admin;Password=;");
 
                 cn.Open();
-                cmd = new OleDbCommand("select * from sim where sim_project=@proj and sim_folder=@folder and sim_status=0", cn);
-
-                param1 = cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
-                param2 = cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
-
-                reader = cmd.ExecuteReader();
-                if (reader.Read())
+                try
                 {
-                    while (true)
-                    {
-                        pid = (int)reader["sim_pid"];
+                    cmd = new OleDbCommand("select * from sim where sim_project=@proj and sim_folder=@folder and sim_status=0", cn);
 
-                        CommServer c = (CommServer)
-                            Activator.GetObject(typeof(CommServer), "tcp://localhost:10326/CommServer");
-                        bool isalive = c.IsAlive(pid);
-                        
-                        if (!isalive)
+                    param1 = cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
+                    param2 = cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
+
+                    reader = cmd.ExecuteReader();
+                    if (reader.Read())
+                    {
+                        while (true)
                         {
-                            if (reader.Read()) continue;
+                            pid = (int)reader["sim_pid"];
+
+                            CommServer c = (CommServer)
+                                Activator.GetObject(typeof(CommServer), "tcp://localhost:10326/CommServer");
+                            bool isalive = c.IsAlive(pid);
+                        
+                            if (!isalive)
+                            {
+                                if (reader.Read()) continue;
+                                break;
+                            }
+                       
+                            GlobalData.m_current_scenario.SetDESASimulation(true, pid);
+                            tsbStartSim.Enabled = false;
+                            tsbStopSim.Enabled = true;
+                            startNearandfarfieldDESASimulationToolStripMenuItem.Enabled = false;
+                            stopDESASimulationToolStripMenuItem.Enabled = true;
+                            this.progresstimer.Enabled = true;
                             break;
                         }
-                       
-                        GlobalData.m_current_scenario.SetDESASimulation(true, pid);
-                        tsbStartSim.Enabled = false;
-                        tsbStopSim.Enabled = true;
-                        startNearandfarfieldDESASimulationToolStripMenuItem.Enabled = false;
-                        stopDESASimulationToolStripMenuItem.Enabled = true;
-                        this.progresstimer.Enabled = true;
-                        break;
                     }
                 }
-                cn.Close();
+                finally
+                {
+                    cn.Close();
+                }
             }
         }
 
@@ -1647,8 +1667,9 @@ namespace raltelin
             catch (Exception ex1)
             {
                 ex = ex1;
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message, "Visualization Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            Cursor = Cursors.Default;
         }
 
         private void farfieldVisualizationToolStripMenuItem_Click(object sender, EventArgs e)
