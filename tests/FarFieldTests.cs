@@ -143,13 +143,39 @@ public class FarFieldTests : UiTest
         Assert.False(GlobalData.m_current_scenario.IsDESASimulating());
     }
 
+    // a folder whose model runs one cycle of 24 steps
+    static string ModelFolder()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "raltelin-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(folder);
+        File.WriteAllText(Path.Combine(folder, "efdc.template"), "C7   NTC   NTSPTC  TCON\n     1     24     100\n");
+        return folder;
+    }
+
+    [Fact]
+    public void MissingModelAddsNoRunToTheController()
+    {
+        CommServer c = App.Controller();
+        string folder = ModelFolder();
+        string model = Path.Combine(App.Bin, "sys", "efdc_desa_itf.exe");
+        int count = c.GetSimulationCount();
+        File.Move(model, model + ".away");
+        try
+        {
+            Assert.ThrowsAny<Exception>(() => c.NewSimulation(folder, 0));
+        }
+        finally
+        {
+            File.Move(model + ".away", model);
+        }
+        Assert.Equal(count, c.GetSimulationCount());
+    }
+
     [Fact]
     public void ConversionAloneConvertsTheModelOutputOfAFolder()
     {
         CommServer c = App.Controller();
-        string folder = Path.Combine(Path.GetTempPath(), "raltelin-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(folder);
-        File.WriteAllText(Path.Combine(folder, "efdc.template"), "C7   NTC   NTSPTC  TCON\n     1     24     100\n");
+        string folder = ModelFolder();
         File.WriteAllText(Path.Combine(folder, "grid.inp"), "2 1 1\n1\n1 1 0 0 1 1 5\n2 1 1 0 1 1 5\n");
         string record = " 1.5 -2\n";
         File.WriteAllText(Path.Combine(folder, "CONC.DAT"), string.Concat(System.Linq.Enumerable.Repeat(record, 24)));

@@ -46,6 +46,7 @@ class ConvertParam
     }
     public float GetFraction()
     {
+        if (GetTotalCount() == 0) return 0f;
         return (float)((SalinityCounter + ConcCounter) * 40 + FlowCounter * 3 + ParticleCounter + LevelCounter) / (float)((TotalSalinityCount + TotalConcCount)* 40 + TotalFlowCount * 3 + TotalParticleCount + TotalLevelCount);
     }
 }

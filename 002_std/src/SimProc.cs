@@ -165,7 +165,7 @@ class SimProc
             switch (m_status)
             {
                 case PROC_STATUS.CONVERTING:
-                    return (m_param.GetFraction()) * 0.1f + 0.9f;
+                    return m_param.GetFraction();
                 case PROC_STATUS.NONE:
                     return 0f;
                 case PROC_STATUS.FINISHED:
@@ -204,6 +204,7 @@ class SimProc
         catch (Exception e)
         {
             Console.WriteLine(e.Message);
+            throw;
         }
     }
     public void BeginConvert()
