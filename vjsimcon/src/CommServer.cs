@@ -53,7 +53,7 @@ class CommServer : MarshalByRefObject
     }
     public bool IsAlive(int pid)
     {
-        return SimProcs.GetProcessByID(pid) != null ? true : false;
+        return SimProcs.GetProcessByID(pid) != null;
     }
     public void Kill(int pid)
     {

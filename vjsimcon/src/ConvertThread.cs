@@ -2,8 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using System.Data.SqlClient;
 
 class ConvertThread
 {
@@ -53,23 +51,21 @@ class ConvertThread
         }
     }
 
-    unsafe public static void MarshalString(string s, std.aa *os)
+    unsafe public static void MarshalString(string s, std.WideString *os)
     {
         IntPtr p = Marshal.StringToHGlobalUni(s);
         char* ps = (char*)p.ToPointer(); // Memory is unsafe code!
-        Module1.tq(os, (char *)ps);     // Copy the sting to an std::string
+        Module1.AssignWideString(os, ps);     // Copy the string to an std::wstring
         // Free the string
-        IntPtr ip = new IntPtr(ps);
-        Marshal.FreeHGlobal(ip);
+        Marshal.FreeHGlobal(p);
     }
 
     unsafe public static void MarshalString(string s, std.AnsiString *os)
     {
         IntPtr p = Marshal.StringToHGlobalAnsi(s);
         sbyte* ps = (sbyte*)p.ToPointer(); // Memory is unsafe code!
-        Module1.to(os, (sbyte *)ps);     // Copy the sting to an std::string
+        Module1.AssignAnsiString(os, ps);     // Copy the string to an std::string
         // Free the string
-        IntPtr ip = new IntPtr(ps);
-        Marshal.FreeHGlobal(ip);
+        Marshal.FreeHGlobal(p);
     }
 }

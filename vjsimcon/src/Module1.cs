@@ -11,35 +11,35 @@ class Module1
     public static volatile bool solmenixterminate;
 
     // A native string keeps a pointer to its NUL-terminated copy at the start of the struct.
-    unsafe public static void to(std.AnsiString* s, sbyte* p)
+    unsafe public static void AssignAnsiString(std.AnsiString* s, sbyte* p)
     {
-        tn(s);
+        ReleaseAnsiString(s);
         *(IntPtr*)s = Marshal.StringToHGlobalAnsi(new string(p));
     }
 
-    unsafe public static void tq(std.aa* s, char* p)
+    unsafe public static void AssignWideString(std.WideString* s, char* p)
     {
         Marshal.FreeHGlobal(*(IntPtr*)s);
         *(IntPtr*)s = Marshal.StringToHGlobalUni(new string(p));
     }
 
-    unsafe public static void tl(std.AnsiString* target, std.AnsiString* source)
+    unsafe public static void CopyAnsiString(std.AnsiString* target, std.AnsiString* source)
     {
-        to(target, (sbyte*)*(IntPtr*)source);
+        AssignAnsiString(target, (sbyte*)*(IntPtr*)source);
     }
 
-    unsafe public static void tn(std.AnsiString* s)
+    unsafe public static void ReleaseAnsiString(std.AnsiString* s)
     {
         Marshal.FreeHGlobal(*(IntPtr*)s);
         *(IntPtr*)s = IntPtr.Zero;
     }
 
-    unsafe public static void tr(std.CopyableRecord* target, std.CopyableRecord* source)
+    unsafe public static void CopyRecord(std.CopyableRecord* target, std.CopyableRecord* source)
     {
         *target = *source;
     }
 
-    unsafe public static void tt(std.CopyableBlock* target, std.CopyableBlock* source)
+    unsafe public static void CopyBlock(std.CopyableBlock* target, std.CopyableBlock* source)
     {
         *target = *source;
     }

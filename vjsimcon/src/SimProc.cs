@@ -127,7 +127,7 @@ class SimProc
             } while (j < tokens.Length);
         }
     }
-    public void Sim_Existed(Object sender, EventArgs e)
+    public void Sim_Exited(Object sender, EventArgs e)
     {
         if (m_proc.ExitCode != 0)
         {
@@ -138,7 +138,7 @@ class SimProc
         BeginConvert();
         return;
     }
-    public void Sort_Output_Handler(Object sendingProcess, DataReceivedEventArgs outLine)
+    public void Model_Output_Handler(Object sendingProcess, DataReceivedEventArgs outLine)
     {
         if (String.IsNullOrEmpty(outLine.Data) == false) {
             if (outLine.Data.StartsWith(" N=", StringComparison.Ordinal)) {
@@ -186,15 +186,15 @@ class SimProc
             m_proc.StartInfo.UseShellExecute = false;
             m_proc.StartInfo.RedirectStandardOutput = true;
             m_proc.EnableRaisingEvents = true;
-            m_proc.Exited += new EventHandler(this.Sim_Existed);
+            m_proc.Exited += new EventHandler(this.Sim_Exited);
 
 
-            // Set our event handler to asynchronously read the sort output.
-            m_proc.OutputDataReceived += new DataReceivedEventHandler(Sort_Output_Handler); 
+            // Set our event handler to asynchronously read the model's output.
+            m_proc.OutputDataReceived += new DataReceivedEventHandler(Model_Output_Handler); 
             m_proc.Start();
             m_starttime = DateTime.Now;
 
-            // Start the asynchronous read of the sort output stream.
+            // Start the asynchronous read of the model's output stream.
             m_proc.BeginOutputReadLine();
 
             m_status = PROC_STATUS.SIMULATING;

@@ -7,16 +7,16 @@ namespace std
     {
         public static void AssignFrom(AnsiString* target, AnsiString* source)
         {
-            Module1.tl(target, source);
+            Module1.CopyAnsiString(target, source);
         }
         public static void Release(AnsiString* target)
         {
-            Module1.tn(target);
+            Module1.ReleaseAnsiString(target);
         }
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 28)]
-    unsafe struct aa
+    unsafe struct WideString
     {
     }
 
@@ -24,7 +24,7 @@ namespace std
     {
         public static void AssignRecord(CopyableRecord* target, CopyableRecord* source)
         {
-            Module1.tr(target, source);
+            Module1.CopyRecord(target, source);
         }
     }
 
@@ -32,7 +32,7 @@ namespace std
     {
         public static void AssignBlock(CopyableBlock* target, CopyableBlock* source)
         {
-            Module1.tt(target, source);
+            Module1.CopyBlock(target, source);
         }
     }
 
