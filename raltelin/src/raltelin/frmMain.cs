@@ -46,16 +46,16 @@ namespace raltelin
             int i;
             int n;
             n = 1;
-            String str_1;
+            String name;
             do
             {
-                str_1 = "Outfall #";
-                str_1 = str_1 + n.ToString("00");
+                name = "Outfall #";
+                name = name + n.ToString("00");
 
                 // A linear scan over the root nodes. If it ends with i equal to Count, the name is
                 // free.
                 for (i = 0; i < tvOutfall.Nodes.Count; i++)
-                    if (tvOutfall.Nodes[i].Text == str_1) break;
+                    if (tvOutfall.Nodes[i].Text == name) break;
                 if (i < tvOutfall.Nodes.Count)
                 {
                     n++;
@@ -65,11 +65,10 @@ namespace raltelin
             }
             while (true);
 
-            // The loop leaves n as the first unused number, so this name matches str_1 from the
-            // last pass.
-            int k = n;
+            // The loop leaves n as the first unused number, so the new outfall gets the name from
+            // the last pass.
             OutfallNode of;
-            of = new OutfallNode(OUTFALL_TYPE.WITH_RISER, "Outfall #" + k.ToString("00"));
+            of = new OutfallNode(OUTFALL_TYPE.WITH_RISER, "Outfall #" + n.ToString("00"));
             tvOutfall.Nodes.Add(of);
             tvOutfall.SelectedNode = of;
             // Any change to the structure tree invalidates earlier results, so the flag makes the
@@ -757,7 +756,7 @@ namespace raltelin
             for (int i = 1; i < of.Nodes.Count; i++)
             {
                 jt = (JetNode)of.Nodes[i];
-                angle = (float)((float)(float)i * (double)fan + initangle);
+                angle = (float)((float)i * (double)fan + initangle);
                 jt.m_horizontalangle = angle;
                 // Only the upper end is wrapped. A negative start angle is left as is.
                 if (angle >= 360.0f)
@@ -802,14 +801,14 @@ namespace raltelin
             int i;
             int n;
             n = 1;
-            String str_1;
+            String name;
             do
             {
-                str_1 = "Outfall #";
-                str_1 = str_1 + n.ToString("00");
+                name = "Outfall #";
+                name = name + n.ToString("00");
 
                 for (i = 0; i < tvOutfall.Nodes.Count; i++)
-                    if (tvOutfall.Nodes[i].Text == str_1) break;
+                    if (tvOutfall.Nodes[i].Text == name) break;
                 if (i < tvOutfall.Nodes.Count)
                 {
                     n++;
@@ -819,9 +818,8 @@ namespace raltelin
             }
             while (true);
 
-            int k = n;
             OutfallNode of;
-            of = new OutfallNode(OUTFALL_TYPE.WITHOUT_RISER, "Outfall #" + k.ToString("00"));
+            of = new OutfallNode(OUTFALL_TYPE.WITHOUT_RISER, "Outfall #" + n.ToString("00"));
             tvOutfall.Nodes.Add(of);
             tvOutfall.SelectedNode = of;
             GlobalData.m_simrequired = true;
@@ -1204,7 +1202,7 @@ namespace raltelin
                 {
                     // The ambient angle is truncated to whole degrees, so 45.9 becomes 45. Text
                     // that does not parse stops the run before any file is written.
-                    iangle = (int)(double)float.Parse(txtAmbientAngle.Text);
+                    iangle = (int)float.Parse(txtAmbientAngle.Text);
                 }
                 catch (Exception ex0)
                 {
@@ -1233,7 +1231,7 @@ namespace raltelin
                     proc.StartInfo.CreateNoWindow = true;
                     proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     proc.EnableRaisingEvents = true;
-                    proc.Exited += new EventHandler(vjsim_existed);
+                    proc.Exited += new EventHandler(vjsim_exited);
                     proc.Start();
                 }
                 catch (Win32Exception ex1)
@@ -1619,13 +1617,13 @@ namespace raltelin
             m_diskprop = null;
         }
 
-        private void OpengGL_OnLeftButtonDown(int mx, int my)
+        private void OpenGL_OnLeftButtonDown(int mx, int my)
         {
             downx = mx;
             downy = my;
         }
 
-        private void OpengGL_OnLeftButtonUp(int mx, int my, bool moved)
+        private void OpenGL_OnLeftButtonUp(int mx, int my, bool moved)
         {
            GlobalData.m_movingclip = false;
            GlobalData.m_rotatingclip = false;
@@ -1719,8 +1717,8 @@ namespace raltelin
             m_showoutfall = outfallToolStripMenuItem.Checked;
             m_showdatapoint = dataPointToolStripMenuItem.Checked;
 
-            OpenGL.OnLeftButtonDown += new OpenGLView.OnLeftButtonDownEventHandler(OpengGL_OnLeftButtonDown);
-            OpenGL.OnLeftButtonUp += new OpenGLView.OnLeftButtonUpEventHandler(OpengGL_OnLeftButtonUp);
+            OpenGL.OnLeftButtonDown += new OpenGLView.OnLeftButtonDownEventHandler(OpenGL_OnLeftButtonDown);
+            OpenGL.OnLeftButtonUp += new OpenGLView.OnLeftButtonUpEventHandler(OpenGL_OnLeftButtonUp);
             OpenGL.OnPickRender += new OpenGLView.OnPickRenderEventHandler(OpenGL_OnPickRender);
             OpenGL.OnAfterPick += new OpenGLView.OnAfterPickEventHandler(OpenGL_OnAfterPick);
 
@@ -1767,11 +1765,11 @@ namespace raltelin
         /// Runs when JETLAG2K.EXE exits, on the process's thread: the work is handed to the form's
         /// thread. The results go from VISJET.DAT and SUSPEND into the jets' disks.
         /// </summary>
-        private void vjsim_existed(object sender, EventArgs e)
+        private void vjsim_exited(object sender, EventArgs e)
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new EventHandler(vjsim_existed), sender, e);
+                BeginInvoke(new EventHandler(vjsim_exited), sender, e);
                 return;
             }
             Process proc = (Process)sender;
