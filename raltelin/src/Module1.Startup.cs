@@ -15,12 +15,12 @@ internal partial class Module1 {
     internal static bool pb() { return false; }
     internal static bool pc() { return false; }
     internal static void pf() { }
-    internal static unsafe void pt(b.LanguageSupport* mod) { }
+    internal static unsafe void pt(CrtImplementationDetails.LanguageSupport* mod) { }
     internal static void pw() { }
     internal static void qh() { }
     internal static bool qi() { return false; }
     internal static void qm() { }
-    internal static unsafe void qu(b.ObjectHandle* _this, object value) { }
+    internal static unsafe void qu(CrtImplementationDetails.ObjectHandle* _this, object value) { }
     internal static void su() { }
     internal static void sx() { }
     internal static void tb() { }

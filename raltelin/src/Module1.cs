@@ -2,21 +2,21 @@ internal partial class Module1 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int exitGuard;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State loadState;
+    internal static CrtImplementationDetails.Progress.State loadState;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool cleanupDone;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State saveState;
+    internal static CrtImplementationDetails.Progress.State saveState;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int appExitEnabled;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State renderState;
+    internal static CrtImplementationDetails.Progress.State renderState;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.Progress.State unloadState;
+    internal static CrtImplementationDetails.Progress.State unloadState;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static b.ObjectHandle exitHandle;
+    internal static CrtImplementationDetails.ObjectHandle exitHandle;
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static unsafe delegate*<void>* __onexitbegin_app_domain;
     [System.Runtime.CompilerServices.FixedAddressValueType]
@@ -1095,28 +1095,28 @@ internal partial class Module1 {
     }
     
     internal static void ResetRenderState() {
-        renderState = b.Progress.State.Uninitialized;
+        renderState = CrtImplementationDetails.Progress.State.Uninitialized;
     }
     
     internal static void ResetSaveState() {
-        saveState = b.Progress.State.Uninitialized;
+        saveState = CrtImplementationDetails.Progress.State.Uninitialized;
     }
     
     internal static void ResetUnloadState() {
-        unloadState = b.Progress.State.Uninitialized;
+        unloadState = CrtImplementationDetails.Progress.State.Uninitialized;
     }
     
     internal static void ResetLoadState() {
-        loadState = b.Progress.State.Uninitialized;
+        loadState = CrtImplementationDetails.Progress.State.Uninitialized;
     }
     
-    internal static unsafe void OnDefaultAppDomainLoadFailed(b.LanguageSupport* mod) {
+    internal static unsafe void OnDefaultAppDomainLoadFailed(CrtImplementationDetails.LanguageSupport* mod) {
         SetContextMessage(((ContextHandle*)(mod)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         pf();
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void RegisterUnloadEvents(b.LanguageSupport* mod) {
+    internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* mod) {
         SetContextMessage(((ContextHandle*)(mod)), "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new System.EventHandler(OnAppDomainUnload));
     }
@@ -1152,7 +1152,7 @@ internal partial class Module1 {
     
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void ReleaseAndUnload(b.LanguageSupport* mod, System.Exception innerException) {
+    internal static unsafe void ReleaseAndUnload(CrtImplementationDetails.LanguageSupport* mod, System.Exception innerException) {
         try {
             bool lastModule;
             lastModule = (System.Threading.Interlocked.Decrement(ref he) == 0);
@@ -1171,7 +1171,7 @@ internal partial class Module1 {
     
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void LoadNativeModule(b.LanguageSupport* mod) {
+    internal static unsafe void LoadNativeModule(CrtImplementationDetails.LanguageSupport* mod) {
         bool counted = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try {
@@ -1198,12 +1198,12 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe b.LanguageSupport* AllocateContext(b.LanguageSupport* mod) {
+    internal static unsafe CrtImplementationDetails.LanguageSupport* AllocateContext(CrtImplementationDetails.LanguageSupport* mod) {
         AllocateGcHandle(((ContextHandle*)(mod)));
         return mod;
     }
     
-    internal static unsafe void FreeContext(b.LanguageSupport* mod) {
+    internal static unsafe void FreeContext(CrtImplementationDetails.LanguageSupport* mod) {
         FreeGcHandle(((ContextHandle*)(mod)));
     }
     
@@ -1276,13 +1276,13 @@ internal partial class Module1 {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void SetObjectHandle(b.ObjectHandle* _this, object value) {
+    internal static unsafe void SetObjectHandle(CrtImplementationDetails.ObjectHandle* _this, object value) {
         *((int*)(_this)) = 0;
         qu(_this, value);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe System.ValueType GetObjectValue(b.ObjectHandle* _this) {
+    internal static unsafe System.ValueType GetObjectValue(CrtImplementationDetails.ObjectHandle* _this) {
         uint handle = ((uint)(*((int*)(_this))));
         if ((handle != 0)) {
             System.IntPtr pointer = new System.IntPtr(handle);
@@ -1293,7 +1293,7 @@ internal partial class Module1 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static System.ModuleHandle GetThisModuleHandle() {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -51,7 +51,7 @@ namespace oglctl
     struct COGLScroll { }
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     struct LanguageSupport { }
     struct ObjectHandle { }
