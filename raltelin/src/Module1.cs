@@ -1079,7 +1079,7 @@ internal partial class Module1 {
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsInitialized() {
-        return hc;
+        return initialized;
     }
     
     internal static void ClearExitEnabled() {
@@ -1142,10 +1142,10 @@ internal partial class Module1 {
     internal static void OnAppDomainUnload(object source, System.EventArgs arguments) {
         if (((appExitEnabled != 0) && (System.Threading.Interlocked.Exchange(ref exitGuard, 1) == 0))) {
             bool lastModule;
-            lastModule = (System.Threading.Interlocked.Decrement(ref he) == 0);
+            lastModule = (System.Threading.Interlocked.Decrement(ref moduleCount) == 0);
             _app_exit_callback();
             if (lastModule) {
-                pw();
+                OnLastModuleUnloaded();
             }
         }
     }
@@ -1155,10 +1155,10 @@ internal partial class Module1 {
     internal static unsafe void ReleaseAndUnload(CrtImplementationDetails.LanguageSupport* mod, System.Exception innerException) {
         try {
             bool lastModule;
-            lastModule = (System.Threading.Interlocked.Decrement(ref he) == 0);
+            lastModule = (System.Threading.Interlocked.Decrement(ref moduleCount) == 0);
             RunAppExitCallback();
             if (lastModule) {
-                pw();
+                OnLastModuleUnloaded();
             }
         }
         catch (System.Exception e) {
@@ -1179,10 +1179,10 @@ internal partial class Module1 {
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try {}
             finally {
-                System.Threading.Interlocked.Increment(ref he);
+                System.Threading.Interlocked.Increment(ref moduleCount);
                 counted = true;
             }
-            pt(mod);
+            InitializeModule(mod);
         }
         catch (System.Exception e) {
             if (counted) {
@@ -1243,10 +1243,10 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool EnsureExitListReady() {
-        if (!qi()) {
-            qh();
+        if (!IsExitListReady()) {
+            PrepareExitList();
         }
-        return qi();
+        return IsExitListReady();
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1255,9 +1255,9 @@ internal partial class Module1 {
         int result = 0;
         if ((EnsureExitListReady() == ready)) {
             System.IntPtr h = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            ht = ((delegate*<void>*)(_encode_pointer(h.ToPointer())));
-            hu = ht;
-            hs = 32u;
+            __onexitbegin_m = ((delegate*<void>*)(_encode_pointer(h.ToPointer())));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             result = 1;
         }
         return result;
@@ -1278,7 +1278,7 @@ internal partial class Module1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void SetObjectHandle(CrtImplementationDetails.ObjectHandle* _this, object value) {
         *((int*)(_this)) = 0;
-        qu(_this, value);
+        AssignObjectHandle(_this, value);
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1874,9 +1874,9 @@ internal partial class Module1 {
             return false;
         }
         if ((1073741823 < _Capacity)) {
-            xo();
+            SliderVectorTooLong();
         }
-        oglctl.COGLSlider** buf = xq(((NativeStandard.ZoneHandle*)(_this)), _Capacity);
+        oglctl.COGLSlider** buf = AllocateSliders(((NativeStandard.ZoneHandle*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -1947,9 +1947,9 @@ internal partial class Module1 {
             return false;
         }
         if ((1073741823 < _Capacity)) {
-            xt();
+            CheckVectorTooLong();
         }
-        oglctl.COGLCheck** buf = xv(((NativeStandard.FileBufferHandle*)(_this)), _Capacity);
+        oglctl.COGLCheck** buf = AllocateChecks(((NativeStandard.FileBufferHandle*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -2020,9 +2020,9 @@ internal partial class Module1 {
             return false;
         }
         if ((1073741823 < _Capacity)) {
-            xy();
+            OptionVectorTooLong();
         }
-        oglctl.COGLOption** buf = ya(((NativeStandard.FileDescriptorHandle*)(_this)), _Capacity);
+        oglctl.COGLOption** buf = AllocateOptions(((NativeStandard.FileDescriptorHandle*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -2093,9 +2093,9 @@ internal partial class Module1 {
             return false;
         }
         if ((1073741823 < _Capacity)) {
-            yd();
+            ScrollVectorTooLong();
         }
-        oglctl.COGLScroll** buf = yf(((NativeStandard.FileFlagsHandle*)(_this)), _Capacity);
+        oglctl.COGLScroll** buf = AllocateScrolls(((NativeStandard.FileFlagsHandle*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
