@@ -30,13 +30,13 @@ internal partial class Module1 {
     internal static unsafe int _atexit_m(delegate*<void> func) { return 0; }
     internal static unsafe int _atexit_m_appdomain(delegate*<void> func) { return 0; }
     internal static void SliderVectorTooLong() { }
-    internal static unsafe oglctl.COGLSlider** AllocateSliders(NativeStandard.ZoneHandle* _this, uint count) { return null; }
+    internal static unsafe oglctl.COGLSlider** AllocateSliders(NativeStandard.SliderAllocator* _this, uint count) { return null; }
     internal static void CheckVectorTooLong() { }
-    internal static unsafe oglctl.COGLCheck** AllocateChecks(NativeStandard.FileBufferHandle* _this, uint count) { return null; }
+    internal static unsafe oglctl.COGLCheck** AllocateChecks(NativeStandard.CheckAllocator* _this, uint count) { return null; }
     internal static void OptionVectorTooLong() { }
-    internal static unsafe oglctl.COGLOption** AllocateOptions(NativeStandard.FileDescriptorHandle* _this, uint count) { return null; }
+    internal static unsafe oglctl.COGLOption** AllocateOptions(NativeStandard.OptionAllocator* _this, uint count) { return null; }
     internal static void ScrollVectorTooLong() { }
-    internal static unsafe oglctl.COGLScroll** AllocateScrolls(NativeStandard.FileFlagsHandle* _this, uint count) { return null; }
+    internal static unsafe oglctl.COGLScroll** AllocateScrolls(NativeStandard.ScrollAllocator* _this, uint count) { return null; }
 
     // The grid library's buffer release, for buffers that Module1.@new allocated.
     internal static unsafe void FreeBuffer(void* buffer) {

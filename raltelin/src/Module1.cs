@@ -1876,7 +1876,7 @@ internal partial class Module1 {
         if ((1073741823 < _Capacity)) {
             SliderVectorTooLong();
         }
-        oglctl.COGLSlider** buf = AllocateSliders(((NativeStandard.ZoneHandle*)(_this)), _Capacity);
+        oglctl.COGLSlider** buf = AllocateSliders(((NativeStandard.SliderAllocator*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -1913,16 +1913,16 @@ internal partial class Module1 {
         return ((oglctl.COGLSlider**)((((int)((((int)(_Count)) * 4))) + ((int)(_Ptr)))));
     }
     
-    internal static unsafe NativeStandard.SliderAllocatorResult* SliderVectorGetAllocator(NativeStandard.SliderAllocatorResult* result, NativeStandard.ZoneHandle* _Al) {
+    internal static unsafe NativeStandard.SliderAllocatorResult* SliderVectorGetAllocator(NativeStandard.SliderAllocatorResult* result, NativeStandard.SliderAllocator* _Al) {
         return result;
     }
     
-    internal static unsafe NativeStandard.ZoneHandle* InitSliderAllocator(NativeStandard.ZoneHandle* _this) {
+    internal static unsafe NativeStandard.SliderAllocator* InitSliderAllocator(NativeStandard.SliderAllocator* _this) {
         return _this;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeStandard.ZoneHandle* InitSliderAllocator(NativeStandard.ZoneHandle* _this, NativeStandard.ZoneHandle* other) {
+    internal static unsafe NativeStandard.SliderAllocator* InitSliderAllocator(NativeStandard.SliderAllocator* _this, NativeStandard.SliderAllocator* other) {
         return _this;
     }
     
@@ -1949,7 +1949,7 @@ internal partial class Module1 {
         if ((1073741823 < _Capacity)) {
             CheckVectorTooLong();
         }
-        oglctl.COGLCheck** buf = AllocateChecks(((NativeStandard.FileBufferHandle*)(_this)), _Capacity);
+        oglctl.COGLCheck** buf = AllocateChecks(((NativeStandard.CheckAllocator*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -1986,16 +1986,16 @@ internal partial class Module1 {
         return ((oglctl.COGLCheck**)((((int)((((int)(_Count)) * 4))) + ((int)(_Ptr)))));
     }
     
-    internal static unsafe NativeStandard.CheckAllocatorResult* CheckVectorGetAllocator(NativeStandard.CheckAllocatorResult* result, NativeStandard.FileBufferHandle* _Al) {
+    internal static unsafe NativeStandard.CheckAllocatorResult* CheckVectorGetAllocator(NativeStandard.CheckAllocatorResult* result, NativeStandard.CheckAllocator* _Al) {
         return result;
     }
     
-    internal static unsafe NativeStandard.FileBufferHandle* InitCheckAllocator(NativeStandard.FileBufferHandle* _this) {
+    internal static unsafe NativeStandard.CheckAllocator* InitCheckAllocator(NativeStandard.CheckAllocator* _this) {
         return _this;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeStandard.FileBufferHandle* InitCheckAllocator(NativeStandard.FileBufferHandle* _this, NativeStandard.FileBufferHandle* other) {
+    internal static unsafe NativeStandard.CheckAllocator* InitCheckAllocator(NativeStandard.CheckAllocator* _this, NativeStandard.CheckAllocator* other) {
         return _this;
     }
     
@@ -2022,7 +2022,7 @@ internal partial class Module1 {
         if ((1073741823 < _Capacity)) {
             OptionVectorTooLong();
         }
-        oglctl.COGLOption** buf = AllocateOptions(((NativeStandard.FileDescriptorHandle*)(_this)), _Capacity);
+        oglctl.COGLOption** buf = AllocateOptions(((NativeStandard.OptionAllocator*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -2059,16 +2059,16 @@ internal partial class Module1 {
         return ((oglctl.COGLOption**)((((int)((((int)(_Count)) * 4))) + ((int)(_Ptr)))));
     }
     
-    internal static unsafe NativeStandard.OptionAllocatorResult* OptionVectorGetAllocator(NativeStandard.OptionAllocatorResult* result, NativeStandard.FileDescriptorHandle* _Al) {
+    internal static unsafe NativeStandard.OptionAllocatorResult* OptionVectorGetAllocator(NativeStandard.OptionAllocatorResult* result, NativeStandard.OptionAllocator* _Al) {
         return result;
     }
     
-    internal static unsafe NativeStandard.FileDescriptorHandle* InitOptionAllocator(NativeStandard.FileDescriptorHandle* _this) {
+    internal static unsafe NativeStandard.OptionAllocator* InitOptionAllocator(NativeStandard.OptionAllocator* _this) {
         return _this;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeStandard.FileDescriptorHandle* InitOptionAllocator(NativeStandard.FileDescriptorHandle* _this, NativeStandard.FileDescriptorHandle* other) {
+    internal static unsafe NativeStandard.OptionAllocator* InitOptionAllocator(NativeStandard.OptionAllocator* _this, NativeStandard.OptionAllocator* other) {
         return _this;
     }
     
@@ -2095,7 +2095,7 @@ internal partial class Module1 {
         if ((1073741823 < _Capacity)) {
             ScrollVectorTooLong();
         }
-        oglctl.COGLScroll** buf = AllocateScrolls(((NativeStandard.FileFlagsHandle*)(_this)), _Capacity);
+        oglctl.COGLScroll** buf = AllocateScrolls(((NativeStandard.ScrollAllocator*)(_this)), _Capacity);
         *((int*)(((int)(_this) + 4))) = ((int)(buf));
         *((int*)(((int)(_this) + 8))) = ((int)(buf));
         *((int*)(((int)(_this) + 12))) = (((int)((((int)(_Capacity)) * 4))) + ((int)(buf)));
@@ -2132,16 +2132,16 @@ internal partial class Module1 {
         return ((oglctl.COGLScroll**)((((int)((((int)(_Count)) * 4))) + ((int)(_Ptr)))));
     }
     
-    internal static unsafe NativeStandard.ScrollAllocatorResult* ScrollVectorGetAllocator(NativeStandard.ScrollAllocatorResult* result, NativeStandard.FileFlagsHandle* _Al) {
+    internal static unsafe NativeStandard.ScrollAllocatorResult* ScrollVectorGetAllocator(NativeStandard.ScrollAllocatorResult* result, NativeStandard.ScrollAllocator* _Al) {
         return result;
     }
     
-    internal static unsafe NativeStandard.FileFlagsHandle* InitScrollAllocator(NativeStandard.FileFlagsHandle* _this) {
+    internal static unsafe NativeStandard.ScrollAllocator* InitScrollAllocator(NativeStandard.ScrollAllocator* _this) {
         return _this;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeStandard.FileFlagsHandle* InitScrollAllocator(NativeStandard.FileFlagsHandle* _this, NativeStandard.FileFlagsHandle* other) {
+    internal static unsafe NativeStandard.ScrollAllocator* InitScrollAllocator(NativeStandard.ScrollAllocator* _this, NativeStandard.ScrollAllocator* other) {
         return _this;
     }
     
@@ -2269,7 +2269,7 @@ internal partial class Module1 {
         return 1073741823;
     }
     
-    internal static unsafe void DeallocateSliders(NativeStandard.ZoneHandle* _this, oglctl.COGLSlider** _Ptr, uint count) {
+    internal static unsafe void DeallocateSliders(NativeStandard.SliderAllocator* _this, oglctl.COGLSlider** _Ptr, uint count) {
         delete(((void*)(_Ptr)));
     }
     
@@ -2277,7 +2277,7 @@ internal partial class Module1 {
         return 1073741823;
     }
     
-    internal static unsafe void DeallocateChecks(NativeStandard.FileBufferHandle* _this, oglctl.COGLCheck** _Ptr, uint count) {
+    internal static unsafe void DeallocateChecks(NativeStandard.CheckAllocator* _this, oglctl.COGLCheck** _Ptr, uint count) {
         delete(((void*)(_Ptr)));
     }
     
@@ -2285,7 +2285,7 @@ internal partial class Module1 {
         return 1073741823;
     }
     
-    internal static unsafe void DeallocateOptions(NativeStandard.FileDescriptorHandle* _this, oglctl.COGLOption** _Ptr, uint count) {
+    internal static unsafe void DeallocateOptions(NativeStandard.OptionAllocator* _this, oglctl.COGLOption** _Ptr, uint count) {
         delete(((void*)(_Ptr)));
     }
     
@@ -2293,7 +2293,7 @@ internal partial class Module1 {
         return 1073741823;
     }
     
-    internal static unsafe void DeallocateScrolls(NativeStandard.FileFlagsHandle* _this, oglctl.COGLScroll** _Ptr, uint count) {
+    internal static unsafe void DeallocateScrolls(NativeStandard.ScrollAllocator* _this, oglctl.COGLScroll** _Ptr, uint count) {
         delete(((void*)(_Ptr)));
     }
     
@@ -2369,19 +2369,19 @@ internal partial class Module1 {
         return _this;
     }
     
-    internal static unsafe uint SliderAllocatorMaxSize(NativeStandard.ZoneHandle* _this) {
+    internal static unsafe uint SliderAllocatorMaxSize(NativeStandard.SliderAllocator* _this) {
         return 1073741823;
     }
     
-    internal static unsafe uint CheckAllocatorMaxSize(NativeStandard.FileBufferHandle* _this) {
+    internal static unsafe uint CheckAllocatorMaxSize(NativeStandard.CheckAllocator* _this) {
         return 1073741823;
     }
     
-    internal static unsafe uint OptionAllocatorMaxSize(NativeStandard.FileDescriptorHandle* _this) {
+    internal static unsafe uint OptionAllocatorMaxSize(NativeStandard.OptionAllocator* _this) {
         return 1073741823;
     }
     
-    internal static unsafe uint ScrollAllocatorMaxSize(NativeStandard.FileFlagsHandle* _this) {
+    internal static unsafe uint ScrollAllocatorMaxSize(NativeStandard.ScrollAllocator* _this) {
         return 1073741823;
     }
     
@@ -2461,10 +2461,10 @@ internal partial class Module1 {
         return ((oglctl.COGLScroll**)(end));
     }
     
-    internal static unsafe void DestroySliders(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, NativeStandard.ZoneHandle* _Al) {
+    internal static unsafe void DestroySliders(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, NativeStandard.SliderAllocator* _Al) {
     }
     
-    internal static unsafe void FillSlidersN(oglctl.COGLSlider** _First, uint _Count, oglctl.COGLSlider** _Val, NativeStandard.ZoneHandle* _Al) {
+    internal static unsafe void FillSlidersN(oglctl.COGLSlider** _First, uint _Count, oglctl.COGLSlider** _Val, NativeStandard.SliderAllocator* _Al) {
         oglctl.COGLSlider** ptr;
         uint remaining;
         remaining = _Count;
@@ -2479,10 +2479,10 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void DestroyChecks(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, NativeStandard.FileBufferHandle* _Al) {
+    internal static unsafe void DestroyChecks(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, NativeStandard.CheckAllocator* _Al) {
     }
     
-    internal static unsafe void FillChecksN(oglctl.COGLCheck** _First, uint _Count, oglctl.COGLCheck** _Val, NativeStandard.FileBufferHandle* _Al) {
+    internal static unsafe void FillChecksN(oglctl.COGLCheck** _First, uint _Count, oglctl.COGLCheck** _Val, NativeStandard.CheckAllocator* _Al) {
         oglctl.COGLCheck** ptr;
         uint remaining;
         remaining = _Count;
@@ -2497,10 +2497,10 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void DestroyOptions(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, NativeStandard.FileDescriptorHandle* _Al) {
+    internal static unsafe void DestroyOptions(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, NativeStandard.OptionAllocator* _Al) {
     }
     
-    internal static unsafe void FillOptionsN(oglctl.COGLOption** _First, uint _Count, oglctl.COGLOption** _Val, NativeStandard.FileDescriptorHandle* _Al) {
+    internal static unsafe void FillOptionsN(oglctl.COGLOption** _First, uint _Count, oglctl.COGLOption** _Val, NativeStandard.OptionAllocator* _Al) {
         oglctl.COGLOption** ptr;
         uint remaining;
         remaining = _Count;
@@ -2515,10 +2515,10 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void DestroyScrolls(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, NativeStandard.FileFlagsHandle* _Al) {
+    internal static unsafe void DestroyScrolls(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, NativeStandard.ScrollAllocator* _Al) {
     }
     
-    internal static unsafe void FillScrollsN(oglctl.COGLScroll** _First, uint _Count, oglctl.COGLScroll** _Val, NativeStandard.FileFlagsHandle* _Al) {
+    internal static unsafe void FillScrollsN(oglctl.COGLScroll** _First, uint _Count, oglctl.COGLScroll** _Val, NativeStandard.ScrollAllocator* _Al) {
         oglctl.COGLScroll** ptr;
         uint remaining;
         remaining = _Count;
@@ -2765,10 +2765,10 @@ internal partial class Module1 {
         return ((oglctl.COGLScroll**)(end));
     }
     
-    internal static unsafe void DestroySliders(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, NativeStandard.ZoneHandle* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
+    internal static unsafe void DestroySliders(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, NativeStandard.SliderAllocator* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
     }
     
-    internal static unsafe void FillSlidersNTagged(oglctl.COGLSlider** _First, uint _Count, oglctl.COGLSlider** _Val, NativeStandard.ZoneHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe void FillSlidersNTagged(oglctl.COGLSlider** _First, uint _Count, oglctl.COGLSlider** _Val, NativeStandard.SliderAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         oglctl.COGLSlider** ptr;
         uint remaining;
         remaining = _Count;
@@ -2783,10 +2783,10 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void DestroyChecks(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, NativeStandard.FileBufferHandle* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
+    internal static unsafe void DestroyChecks(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, NativeStandard.CheckAllocator* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
     }
     
-    internal static unsafe void FillChecksNTagged(oglctl.COGLCheck** _First, uint _Count, oglctl.COGLCheck** _Val, NativeStandard.FileBufferHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe void FillChecksNTagged(oglctl.COGLCheck** _First, uint _Count, oglctl.COGLCheck** _Val, NativeStandard.CheckAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         oglctl.COGLCheck** ptr;
         uint remaining;
         remaining = _Count;
@@ -2801,10 +2801,10 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void DestroyOptions(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, NativeStandard.FileDescriptorHandle* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
+    internal static unsafe void DestroyOptions(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, NativeStandard.OptionAllocator* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
     }
     
-    internal static unsafe void FillOptionsNTagged(oglctl.COGLOption** _First, uint _Count, oglctl.COGLOption** _Val, NativeStandard.FileDescriptorHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe void FillOptionsNTagged(oglctl.COGLOption** _First, uint _Count, oglctl.COGLOption** _Val, NativeStandard.OptionAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         oglctl.COGLOption** ptr;
         uint remaining;
         remaining = _Count;
@@ -2819,10 +2819,10 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe void DestroyScrolls(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, NativeStandard.FileFlagsHandle* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
+    internal static unsafe void DestroyScrolls(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, NativeStandard.ScrollAllocator* _Al, NativeStandard._Scalar_ptr_iterator_tag pointerTag) {
     }
     
-    internal static unsafe void FillScrollsNTagged(oglctl.COGLScroll** _First, uint _Count, oglctl.COGLScroll** _Val, NativeStandard.FileFlagsHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe void FillScrollsNTagged(oglctl.COGLScroll** _First, uint _Count, oglctl.COGLScroll** _Val, NativeStandard.ScrollAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         oglctl.COGLScroll** ptr;
         uint remaining;
         remaining = _Count;
@@ -2837,7 +2837,7 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe oglctl.COGLSlider** UninitCopySliders(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.ZoneHandle* _Al) {
+    internal static unsafe oglctl.COGLSlider** UninitCopySliders(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.SliderAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -2874,7 +2874,7 @@ internal partial class Module1 {
         return start;
     }
     
-    internal static unsafe oglctl.COGLCheck** UninitCopyChecks(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.FileBufferHandle* _Al) {
+    internal static unsafe oglctl.COGLCheck** UninitCopyChecks(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.CheckAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -2911,7 +2911,7 @@ internal partial class Module1 {
         return start;
     }
     
-    internal static unsafe oglctl.COGLOption** UninitCopyOptions(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.FileDescriptorHandle* _Al) {
+    internal static unsafe oglctl.COGLOption** UninitCopyOptions(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.OptionAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -2948,7 +2948,7 @@ internal partial class Module1 {
         return start;
     }
     
-    internal static unsafe oglctl.COGLScroll** UninitCopyScrolls(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.FileFlagsHandle* _Al) {
+    internal static unsafe oglctl.COGLScroll** UninitCopyScrolls(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.ScrollAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3061,7 +3061,7 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe oglctl.COGLSlider** UninitCopySlidersTagged(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.ZoneHandle* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLSlider** UninitCopySlidersTagged(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.SliderAllocator* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3084,7 +3084,7 @@ internal partial class Module1 {
         return start;
     }
     
-    internal static unsafe oglctl.COGLCheck** UninitCopyChecksTagged(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.FileBufferHandle* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLCheck** UninitCopyChecksTagged(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.CheckAllocator* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3107,7 +3107,7 @@ internal partial class Module1 {
         return start;
     }
     
-    internal static unsafe oglctl.COGLOption** UninitCopyOptionsTagged(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.FileDescriptorHandle* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLOption** UninitCopyOptionsTagged(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.OptionAllocator* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3130,7 +3130,7 @@ internal partial class Module1 {
         return start;
     }
     
-    internal static unsafe oglctl.COGLScroll** UninitCopyScrollsTagged(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.FileFlagsHandle* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLScroll** UninitCopyScrollsTagged(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.ScrollAllocator* _Al, NativeStandard._Undefined_move_tag moveTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3229,7 +3229,7 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe oglctl.COGLSlider** UninitCopySlidersAlloc(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.ZoneHandle* _Al) {
+    internal static unsafe oglctl.COGLSlider** UninitCopySlidersAlloc(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.SliderAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3240,7 +3240,7 @@ internal partial class Module1 {
         return ((oglctl.COGLSlider**)(end));
     }
     
-    internal static unsafe oglctl.COGLCheck** UninitCopyChecksAlloc(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.FileBufferHandle* _Al) {
+    internal static unsafe oglctl.COGLCheck** UninitCopyChecksAlloc(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.CheckAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3251,7 +3251,7 @@ internal partial class Module1 {
         return ((oglctl.COGLCheck**)(end));
     }
     
-    internal static unsafe oglctl.COGLOption** UninitCopyOptionsAlloc(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.FileDescriptorHandle* _Al) {
+    internal static unsafe oglctl.COGLOption** UninitCopyOptionsAlloc(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.OptionAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3262,7 +3262,7 @@ internal partial class Module1 {
         return ((oglctl.COGLOption**)(end));
     }
     
-    internal static unsafe oglctl.COGLScroll** UninitCopyScrollsAlloc(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.FileFlagsHandle* _Al) {
+    internal static unsafe oglctl.COGLScroll** UninitCopyScrollsAlloc(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.ScrollAllocator* _Al) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3317,7 +3317,7 @@ internal partial class Module1 {
         }
     }
     
-    internal static unsafe oglctl.COGLSlider** UninitCopySlidersScalar(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.ZoneHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLSlider** UninitCopySlidersScalar(oglctl.COGLSlider** _First, oglctl.COGLSlider** _Last, oglctl.COGLSlider** _Dest, NativeStandard.SliderAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3328,7 +3328,7 @@ internal partial class Module1 {
         return ((oglctl.COGLSlider**)(end));
     }
     
-    internal static unsafe oglctl.COGLCheck** UninitCopyChecksScalar(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.FileBufferHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLCheck** UninitCopyChecksScalar(oglctl.COGLCheck** _First, oglctl.COGLCheck** _Last, oglctl.COGLCheck** _Dest, NativeStandard.CheckAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3339,7 +3339,7 @@ internal partial class Module1 {
         return ((oglctl.COGLCheck**)(end));
     }
     
-    internal static unsafe oglctl.COGLOption** UninitCopyOptionsScalar(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.FileDescriptorHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLOption** UninitCopyOptionsScalar(oglctl.COGLOption** _First, oglctl.COGLOption** _Last, oglctl.COGLOption** _Dest, NativeStandard.OptionAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;
@@ -3350,7 +3350,7 @@ internal partial class Module1 {
         return ((oglctl.COGLOption**)(end));
     }
     
-    internal static unsafe oglctl.COGLScroll** UninitCopyScrollsScalar(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.FileFlagsHandle* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe oglctl.COGLScroll** UninitCopyScrollsScalar(oglctl.COGLScroll** _First, oglctl.COGLScroll** _Last, oglctl.COGLScroll** _Dest, NativeStandard.ScrollAllocator* allocator, NativeStandard._Scalar_ptr_iterator_tag pointerTag, NativeStandard._Range_checked_iterator_tag checkedTag) {
         int bytes;
         uint count = (uint)((((int)(_Last)) - ((int)(_First))) >> 2);
         bytes = ((int)(count)) * 4;

@@ -32,10 +32,10 @@ namespace NativeStandard
     struct CheckAllocatorResult { }
     struct OptionAllocatorResult { }
     struct ScrollAllocatorResult { }
-    struct ZoneHandle { }
-    struct FileBufferHandle { }
-    struct FileDescriptorHandle { }
-    struct FileFlagsHandle { }
+    struct SliderAllocator { }
+    struct CheckAllocator { }
+    struct OptionAllocator { }
+    struct ScrollAllocator { }
     struct random_access_iterator_tag { }
     struct _Scalar_ptr_iterator_tag { }
     struct _Range_checked_iterator_tag { }
