@@ -1038,22 +1038,22 @@ internal partial class Module1 {
                         double p0);
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsDllMainInitialized() {
-        return ((__native_dllmain_reason != uint.MaxValue) ? 1 : 0) != 0;
+        return __native_dllmain_reason != uint.MaxValue;
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsDllMainProcessAttach() {
-        return ((__native_dllmain_reason == 1) ? 1 : 0) != 0;
+        return __native_dllmain_reason == 1;
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsDllMainProcessDetach() {
-        return ((__native_dllmain_reason == 0) ? 1 : 0) != 0;
+        return __native_dllmain_reason == 0;
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsVcclrItInitialized() {
-        return ((__native_vcclrit_reason != uint.MaxValue) ? 1 : 0) != 0;
+        return __native_vcclrit_reason != uint.MaxValue;
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1074,7 +1074,7 @@ internal partial class Module1 {
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool CanRegisterExit() {
-        return (((pb() && !hb) || (pc() && !hd && (__native_startup_state == __enative_startup_state.__uninitialized))) ? 1 : 0) != 0;
+        return (pb() && !hb) || (pc() && !hd && (__native_startup_state == __enative_startup_state.__uninitialized));
     }
     
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1805,7 +1805,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) != *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.SliderIterator* InitSliderIterator(NativeStandard.SliderIterator* _this) {
@@ -1820,7 +1820,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) != *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.OptionIterator* InitOptionIterator(NativeStandard.OptionIterator* _this) {
@@ -1835,7 +1835,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) != *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.CheckIterator* InitCheckIterator(NativeStandard.CheckIterator* _this) {
@@ -1850,7 +1850,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) == 0) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) != *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe uint SliderVectorCapacity(NativeStandard.SliderVector* _this) {
@@ -2167,7 +2167,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.SliderIterator* InitSliderIterator(NativeStandard.SliderIterator* _this, oglctl.COGLSlider** _Ptr, NativeStandard._Container_base* _Pvector) {
@@ -2192,7 +2192,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.OptionIterator* InitOptionIterator(NativeStandard.OptionIterator* _this, oglctl.COGLOption** _Ptr, NativeStandard._Container_base* _Pvector) {
@@ -2217,7 +2217,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.CheckIterator* InitCheckIterator(NativeStandard.CheckIterator* _this, oglctl.COGLCheck** _Ptr, NativeStandard._Container_base* _Pvector) {
@@ -2242,7 +2242,7 @@ internal partial class Module1 {
         if ((((container == 0) || (((int)(container)) != *((int*)(_Right)))))) {
             _invalid_parameter_noinfo();
         }
-        return (((*((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4))))) ? 1 : 0) != 0;
+        return *((int*)(((int)(this_) + 4))) == *((int*)(((int)(_Right) + 4)));
     }
     
     internal static unsafe NativeStandard.SliderBaseHolder* InitSliderBaseHolder(NativeStandard.SliderBaseHolder* _this) {
