@@ -27,11 +27,7 @@ namespace OpenGLView
 			cp.Width = iWidth;
 			// Mono's X11 driver needs a caption for every window it creates.
 			cp.Caption = "";
-			IntPtr s = (IntPtr)(parentControl.Handle);
-			unsafe
-			{
-				cp.Parent = (System.IntPtr)s.ToPointer();
-			}
+			cp.Parent = parentControl.Handle;
 			// WS_CLIPSIBLINGS and WS_CLIPCHILDREN stop GDI painting of neighbouring windows from
 			// drawing over the OpenGL surface.
 			cp.Style = WS_CHILD | WS_VISIBLE | WS_CLIPSIBLINGS | WS_CLIPCHILDREN;
@@ -42,11 +38,7 @@ namespace OpenGLView
 			CreateHandle(cp);
 			DeviceContext* hdc;
 			// create opengl context
-			IntPtr s_ptr = (IntPtr)Handle;
-			unsafe
-			{
-				hdc = (DeviceContext*)Module1.GetDC((WindowHandle*)s_ptr.ToPointer());
-			}
+			hdc = Module1.GetDC((WindowHandle*)Handle.ToPointer());
 			m_hDC = hdc;
 			// With no device context, the pixel format and GL state are skipped, but the navigator
 			// is still created and handed the null context.
@@ -58,10 +50,7 @@ namespace OpenGLView
 
 			// create Navigator
 			Navigator* ptr;
-			unsafe
-			{
-				ptr = (Navigator*)(Module1.@new(888));
-			}
+			ptr = (Navigator*)(Module1.@new(888));
 			bool constructed = false;
 			Navigator* ptr2;
 			// If constructing into the allocated block throws, the finally frees the raw
@@ -82,22 +71,15 @@ namespace OpenGLView
 			{
 				if (!constructed)
 				{
-					unsafe
-					{
-						Module1.delete(ptr);
-					}
+					Module1.delete(ptr);
 				}
 			}
 			navigator = ptr2;
-			IntPtr s_ptr2 = (IntPtr)Handle;
-			unsafe
-			{
-				Module1.InitNavigator(navigator, (WindowHandle*)s_ptr2.ToPointer(), m_hDC, m_hglrc);
-				// The last argument packs the size as height in the high 16 bits and width in the
-				// low 16, e.g. 600x400 gives (400 << 16) | 600; sizes above 65535 would spill into
-				// the other half.
-				Module1.HandleNavigatorInput(navigator, 5u, 0u, iHeight << 16 | iWidth);
-			}
+			Module1.InitNavigator(navigator, (WindowHandle*)Handle.ToPointer(), m_hDC, m_hglrc);
+			// The last argument packs the size as height in the high 16 bits and width in the
+			// low 16, e.g. 600x400 gives (400 << 16) | 600; sizes above 65535 would spill into
+			// the other half.
+			Module1.HandleNavigatorInput(navigator, 5u, 0u, iHeight << 16 | iWidth);
 		}
 
 		
@@ -160,20 +142,17 @@ namespace OpenGLView
 		[return: MarshalAs(UnmanagedType.U1)]
 		protected bool InitGL()
 		{
-			unsafe
-			{
-				// The GL state set here must be in place before the navigator renders, which is
-				// why it runs ahead of the navigator setup.
-				Module1.glShadeModel(7425u);
-				Module1.glClearColor(0f, 0f, 0f, 0.5f);
-				Module1.glClearDepth(1.0);
-				Module1.glEnable(2929u);
-				Module1.glDepthFunc(515u);
-				Module1.glHint(3152u, 4354u);
-				Module1.glEnable(3042u);
-				Module1.glBlendFunc(770u, 771u);
-				Module1.glLightModeli(2898u, 1);
-			}
+			// The GL state set here must be in place before the navigator renders, which is
+			// why it runs ahead of the navigator setup.
+			Module1.glShadeModel(7425u);
+			Module1.glClearColor(0f, 0f, 0f, 0.5f);
+			Module1.glClearDepth(1.0);
+			Module1.glEnable(2929u);
+			Module1.glDepthFunc(515u);
+			Module1.glHint(3152u, 4354u);
+			Module1.glEnable(3042u);
+			Module1.glBlendFunc(770u, 771u);
+			Module1.glLightModeli(2898u, 1);
 			return true;
 		}
 		public void Dispose()
