@@ -1,5 +1,5 @@
 // Helpers the tests share: the controller, the main window, and a watcher that answers the
-// dialogs and message boxes a job opens while it runs.
+// dialogs and message boxes a test opens while it runs.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
