@@ -1045,7 +1045,6 @@ namespace raltelin
 
               OleDbConnection cn;
               OleDbCommand cmd;
-              OleDbParameter param1, param2;
               System.Data.OleDb.OleDbDataReader reader;
 
               cn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source='" + strAppDir + "\\simrec.mdb';User ID=Admin;Password=;");
@@ -1056,8 +1055,8 @@ namespace raltelin
               {
                   cmd = new OleDbCommand("select * from sim where sim_project=@proj and sim_folder=@folder and sim_status=0",cn);
 
-                  param1 = cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
-                  param2 = cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
+                  cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
+                  cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
             
                   reader = cmd.ExecuteReader();
                   if (reader.Read())
@@ -1193,7 +1192,6 @@ namespace raltelin
         private void tsbStartSimVJ_Click(object sender, EventArgs e)
         {
             Process proc;
-            Win32Exception ex = null;
             int iangle=0;
             if (!GlobalData.m_VJsimulating)
             {
@@ -1234,10 +1232,9 @@ namespace raltelin
                     proc.Exited += new EventHandler(vjsim_exited);
                     proc.Start();
                 }
-                catch (Win32Exception ex1)
+                catch (Win32Exception ex)
                 {
                     GlobalData.m_VJsimulating = false;
-                    ex = ex1;
                     // Native error 2 is the Win32 file-not-found code, so it gets its own message
                     // about the missing executable.
                     if (ex.NativeErrorCode == 2)
@@ -1345,7 +1342,6 @@ namespace raltelin
 
                 OleDbConnection cn;
                 OleDbCommand cmd;
-                OleDbParameter param1, param2;
                 OleDbDataReader reader;
 
                 cn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0; Data Source='" + strAppDir + "\\simrec.mdb';User ID=Admin;Password=;");
@@ -1355,8 +1351,8 @@ namespace raltelin
                 {
                     cmd = new OleDbCommand("select * from sim where sim_project=@proj and sim_folder=@folder and sim_status=0", cn);
 
-                    param1 = cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
-                    param2 = cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
+                    cmd.Parameters.AddWithValue("@proj", GlobalData.m_current_scenario.GetProjectFilename());
+                    cmd.Parameters.AddWithValue("@folder", GlobalData.m_current_scenario.GetProjectFolder());
 
                     reader = cmd.ExecuteReader();
                     if (reader.Read())
@@ -1416,9 +1412,8 @@ namespace raltelin
         private void tsbStopSim_Click(object sender, EventArgs e)
         {
             int pid = GlobalData.m_current_scenario.GetPID();
-            string s;
 
-            if (MessageBox.Show(s = "Confirm to cancel current DESA simulation (PID: " + pid + ")?",
+            if (MessageBox.Show("Confirm to cancel current DESA simulation (PID: " + pid + ")?",
                 "Cancelling DESA Simulation",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
             {
@@ -1574,7 +1569,7 @@ namespace raltelin
                     TimeSpan ts = TimeSpan.FromSeconds(estimatedtime);
                     // The progress bar maximum is 1000, so the fraction gives per-mille steps. For
                     // example, 0.4567 gives 456 and a tooltip of "45.7%".
-                    this.tsProgress.Value = (int)((double)(pr * 1000.0));
+                    this.tsProgress.Value = (int)(pr * 1000.0);
                     float percent;
                     percent = (float)(pr * 100.0);
                     this.tsProgress.ToolTipText = percent.ToString("0.0") + "%";
@@ -1636,7 +1631,6 @@ namespace raltelin
            
             Process[] procs;
             int i;
-            Exception ex = null;
         
             // _sim.txt in the working directory is taken as the sign that a run finished.
             if (!System.IO.File.Exists("_sim.txt"))
@@ -1662,9 +1656,8 @@ namespace raltelin
                     System.IO.Path.ChangeExtension(str,".vjx") + "\"";
                 proc.Start();
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ex = ex1;
                 MessageBox.Show(ex.Message, "Visualization Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Cursor = Cursors.Default;
